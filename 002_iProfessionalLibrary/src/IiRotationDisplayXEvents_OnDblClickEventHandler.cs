@@ -1,0 +1,7 @@
+namespace iProfessionalLibrary
+{
+	using System.Runtime.InteropServices;
+	
+	[ComVisible(false)]
+	public delegate void IiRotationDisplayXEvents_OnDblClickEventHandler();
+}

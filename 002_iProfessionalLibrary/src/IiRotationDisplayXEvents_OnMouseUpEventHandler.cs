@@ -1,0 +1,11 @@
+namespace iProfessionalLibrary
+{
+	using System.Runtime.InteropServices;
+	
+	[ComVisible(false)]
+	public delegate void IiRotationDisplayXEvents_OnMouseUpEventHandler(
+		[In()] short Button, 
+		[In()] short Shift, 
+		[In()] int X, 
+		[In()] int Y);
+}
