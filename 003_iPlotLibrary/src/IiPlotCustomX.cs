@@ -5,7 +5,7 @@ namespace iPlotLibrary
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("DA8B2219-9220-439C-B93F-D04F485405C4"), TypeLibType((short) 4160)]
-    public interface IiPlotCustomX
+    public partial interface IiPlotCustomX
     {
         [DispId(28)]
         int DataViewZHorz { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(28), TypeLibFunc((short) 0x400)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(28), TypeLibFunc((short) 0x400)] [param: In] set; }

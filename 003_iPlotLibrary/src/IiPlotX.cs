@@ -8,7 +8,7 @@ namespace iPlotLibrary
 	[Guid("D017E3C4-9CA0-4D94-9AA9-CF421E1AF6DD")]
 	[ComImport]
 	[TypeLibType(0x1040)]
-	public interface IiPlotX : IiPlotCustomX
+	public partial interface IiPlotX : IiPlotCustomX
 	{
 		[DispId(-552)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -520,7 +520,7 @@ namespace iPlotLibrary
 		}
 		public void Dispose()
 		{
-			this.Finalize();
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -5,7 +5,7 @@ namespace iPlotLibrary
     [ComImport]
     [Guid("D00867CE-685E-462C-AFBC-C3DA09F84B28")]
     [TypeLibType((short)4160)]
-    public interface IiXYPlotX : IiPlotCustomX
+    public partial interface IiXYPlotX : IiPlotCustomX
     {
         [DispId(-552)]
         void AboutBox();
