@@ -66,7 +66,7 @@ namespace iProfessionalLibrary {
 	[Guid("E158C93A-1897-45A4-A328-33DDDD3BFF29")]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[ComImport]
-	public interface IiTankX
+	public partial interface IiTankX
 	{
 		//
 		// Methods:
@@ -394,7 +394,7 @@ namespace iProfessionalLibrary {
 	[Guid("E5F63BB4-D2A6-11D3-85C2-00A0CC3A58C9")]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[ComImport]
-	public interface IiTimersX{
+	public partial interface IiTimersX{
 		//
 		// Methods:
 		//

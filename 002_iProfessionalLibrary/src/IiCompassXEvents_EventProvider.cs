@@ -902,7 +902,7 @@ namespace iProfessionalLibrary
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

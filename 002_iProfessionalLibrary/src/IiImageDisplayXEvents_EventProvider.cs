@@ -681,7 +681,7 @@ namespace iProfessionalLibrary
     /// </summary>
     public void Dispose()
     {
-      Finalize();
+      Cleanup();
       System.GC.SuppressFinalize(this);
     }
   }

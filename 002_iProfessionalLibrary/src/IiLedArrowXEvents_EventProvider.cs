@@ -668,7 +668,7 @@ namespace iProfessionalLibrary
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
     }

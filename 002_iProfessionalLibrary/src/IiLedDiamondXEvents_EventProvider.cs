@@ -21,7 +21,7 @@ namespace iProfessionalLibrary
     /// The events use explicit add and remove accessors instead of delegate fields, so each
     /// subscription becomes a COM connection rather than an entry in a multicast delegate.
     /// </summary>
-    internal sealed class IiLedDiamondXEvents_EventProvider : IiLedDiamondXEvents_Event, IDisposable
+    internal sealed partial class IiLedDiamondXEvents_EventProvider : IiLedDiamondXEvents_Event, IDisposable
     {
         /// <summary>
         /// Set only by the constructor and never cleared. Init queries it every time the connection
@@ -690,7 +690,7 @@ namespace iProfessionalLibrary
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
     }

@@ -639,7 +639,7 @@ namespace iProfessionalLibrary
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 

@@ -8,7 +8,7 @@ namespace iProfessionalLibrary
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("B7261F60-D336-11D3-85C2-00A0CC3A58C9")]
     [System.Runtime.InteropServices.ComImport()]
-    public interface IiPieChartX
+    public partial interface IiPieChartX
     {
         
         [System.Runtime.InteropServices.DispId(-552)]

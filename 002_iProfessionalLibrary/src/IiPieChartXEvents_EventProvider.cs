@@ -831,7 +831,7 @@ namespace iProfessionalLibrary
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 		#endregion

@@ -9,7 +9,7 @@ namespace iProfessionalLibrary
 #pragma warning restore 618
 	[Guid("0E39CE80-DCE4-11d3-85C3-00A0CC3A58C9")]
 	[ComImport()]
-	public interface IiRotationDisplayX
+	public partial interface IiRotationDisplayX
 	{
 		[MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(-552)]

@@ -622,7 +622,7 @@ namespace iProfessionalLibrary
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 

@@ -605,7 +605,7 @@ namespace iProfessionalLibrary {
         /// for this object, so the teardown does not run a second time.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

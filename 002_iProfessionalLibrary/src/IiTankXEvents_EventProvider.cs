@@ -678,7 +678,7 @@ namespace iProfessionalLibrary
         {
             // Runs the class's Finalize logic directly. The following SuppressFinalize stops the
             // garbage collector from running it a second time for this object.
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

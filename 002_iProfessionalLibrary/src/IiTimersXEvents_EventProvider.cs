@@ -550,7 +550,7 @@ namespace iProfessionalLibrary
     public void Dispose()
     {
       // Disconnect from all the connection points to which we are currently connected.
-      Finalize();
+      Cleanup();
       // Suppressing finalization after the explicit cleanup keeps the runtime from running
       // Finalize a second time for this object.
       GC.SuppressFinalize(this);

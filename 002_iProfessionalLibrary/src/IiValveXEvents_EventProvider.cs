@@ -13,7 +13,7 @@ namespace iProfessionalLibrary;
 /// Implements the valve events interface by wiring each event to the control's connection point.
 /// The sink helpers, not this class, are what the control calls.
 /// </summary>
-internal sealed class IiValveXEvents_EventProvider : IiValveXEvents_Event, System.IDisposable
+internal sealed partial class IiValveXEvents_EventProvider : IiValveXEvents_Event, System.IDisposable
 {
     /// <summary>
     /// Set once by the constructor and kept for the provider's whole life, so Init can look the
@@ -735,7 +735,7 @@ internal sealed class IiValveXEvents_EventProvider : IiValveXEvents_Event, Syste
     }
     public void Dispose()
     {
-        Finalize();
+        Cleanup();
         // SuppressFinalize keeps the runtime from queuing this instance for finalization once
         // Dispose has run.
         System.GC.SuppressFinalize(this);

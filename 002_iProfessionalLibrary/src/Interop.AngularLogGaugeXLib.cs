@@ -1365,7 +1365,7 @@ namespace iProfessionalLibrary
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             // Called after Finalize has run. If Finalize throws, finalization is not suppressed.
             System.GC.SuppressFinalize(this);
         }

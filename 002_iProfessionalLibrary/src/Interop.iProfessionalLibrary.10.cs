@@ -12,7 +12,7 @@ namespace iProfessionalLibrary
     [Guid("88E44EB1-B1F4-4118-97C3-D9E6FDFB70EB")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
-    public interface IiImageDisplayX
+    public partial interface IiImageDisplayX
     {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

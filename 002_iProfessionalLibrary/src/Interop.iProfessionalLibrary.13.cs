@@ -5,7 +5,7 @@ namespace iProfessionalLibrary
     using System.Runtime.InteropServices;
 
     [Guid("C2557642-8194-11D3-85C2-00105AC8B715"), TypeLibType((short) 0x1040), ComImport]
-    public interface IiLedArrowX
+    public partial interface IiLedArrowX
     {
         [DispId(-552)]
         void AboutBox();

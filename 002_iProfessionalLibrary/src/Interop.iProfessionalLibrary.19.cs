@@ -6,7 +6,7 @@ namespace iProfessionalLibrary
     // Summary:
     //     Represents the dispatch interface of iPBar.
     [ComImport, TypeLibType((short) 0x1040), Guid("DB219F80-D34E-11D3-85C2-00A0CC3A58C9")]
-    public interface IiPercentBarX
+    public partial interface IiPercentBarX
     {
         // Summary:
         //     About window

@@ -647,7 +647,7 @@ namespace iProfessionalLibrary
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -7,7 +7,7 @@ namespace iProfessionalLibrary
 	[Guid("FFD7A116-19B4-4A43-9DB2-48FB134AF74B")]
 	[TypeLibType(4160)]
 	[ComImport]
-	public interface IiPhonePadX
+	public partial interface IiPhonePadX
 	{
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

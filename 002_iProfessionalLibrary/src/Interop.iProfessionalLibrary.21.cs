@@ -5,7 +5,7 @@ namespace iProfessionalLibrary
     [ComImport()]
     [Guid("D49634FF-7F38-4699-B0A5-053EA8966E9D")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    public interface IiPipeX
+    public partial interface IiPipeX
     {
         [DispId(11)]
         void Lock();

@@ -3,7 +3,7 @@ namespace iProfessionalLibrary
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     [System.Runtime.InteropServices.GuidAttribute("E5F63B80-D2A6-11D3-85C2-00A0CC3A58C9")]
-    public interface IiSwitchLeverX
+    public partial interface IiSwitchLeverX
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(-552)]

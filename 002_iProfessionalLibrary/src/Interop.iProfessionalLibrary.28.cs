@@ -12,7 +12,7 @@ namespace iProfessionalLibrary
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("E5F63B89-D2A6-11D3-85C2-00A0CC3A58C9")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    public interface IiSwitchRockerX
+    public partial interface IiSwitchRockerX
     {
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

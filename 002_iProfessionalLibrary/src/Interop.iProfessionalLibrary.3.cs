@@ -747,7 +747,7 @@ namespace iProfessionalLibrary
         public void Dispose()
         {
             // Runs the Finalize cleanup right away, while the caller still controls the timing.
-            Finalize();
+            Cleanup();
             // Keeps the garbage collector from running the finalizer again on a provider that has
             // already been cleaned up.
             GC.SuppressFinalize(this);

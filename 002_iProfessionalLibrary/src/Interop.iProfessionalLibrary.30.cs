@@ -6,7 +6,7 @@ namespace iProfessionalLibrary
 	#pragma warning disable 1591
 
 	[ComImport, Guid("E5F63BAD-D2A6-11D3-85C2-00A0CC3A58C9"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("iProfessionalLibrary.IiAngularLogGaugeXEvents\0\0")]
-	public class iAngularLogGaugeXClass : IiAngularLogGaugeX, iAngularLogGaugeX, IiAngularLogGaugeXEvents_Event
+	public partial class iAngularLogGaugeXClass : IiAngularLogGaugeX, iAngularLogGaugeX, IiAngularLogGaugeXEvents_Event
 	{
 		[DispId(-552)]
 		public virtual extern void AboutBox();

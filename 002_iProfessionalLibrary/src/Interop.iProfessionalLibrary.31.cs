@@ -11,7 +11,7 @@ namespace iProfessionalLibrary
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("iProfessionalLibrary.IiDualCompassXEvents\0\0")]
     [ComImport()]
-    public class iDualCompassXClass : IiDualCompassX, iDualCompassX, IiDualCompassXEvents_Event
+    public partial class iDualCompassXClass : IiDualCompassX, iDualCompassX, IiDualCompassXEvents_Event
     {
         
         /// <summary>C++ equivalent: AboutBox</summary>

@@ -5,7 +5,7 @@ namespace iProfessionalLibrary
     [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
     [global::System.Runtime.InteropServices.Guid("E120518C-9ECE-46CF-921B-BB5F074D141A")]
     [global::System.Runtime.InteropServices.TypeLibType(((short)(38)))]
-    public class iImageDisplayXClass : iProfessionalLibrary.IiImageDisplayX, iProfessionalLibrary.iImageDisplayX, iProfessionalLibrary.IiImageDisplayXEvents_Event
+    public partial class iImageDisplayXClass : iProfessionalLibrary.IiImageDisplayX, iProfessionalLibrary.iImageDisplayX, iProfessionalLibrary.IiImageDisplayXEvents_Event
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1)]

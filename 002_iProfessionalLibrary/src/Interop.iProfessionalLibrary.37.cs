@@ -12,7 +12,7 @@ namespace iProfessionalLibrary
     [System.Runtime.InteropServices.GuidAttribute("B7261F64-D336-11D3-85C2-00A0CC3A58C9")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
-    public class iPieChartXClass : IiPieChartX, iPieChartX, IiPieChartXEvents_Event
+    public partial class iPieChartXClass : IiPieChartX, iPieChartX, IiPieChartXEvents_Event
     {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

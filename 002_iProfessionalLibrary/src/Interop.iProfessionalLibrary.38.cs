@@ -10,7 +10,7 @@ namespace iProfessionalLibrary
     [ComSourceInterfacesAttribute("iProfessionalLibrary.IiPipeXEvents")]
     [GuidAttribute("F2B8A8BB-B434-4903-B6FB-7E84E0C54C4F")]
     [TypeLibTypeAttribute((System.Int16)(38))]
-    public class iPipeXClass : IiPipeX, iPipeX, IiPipeXEvents_Event
+    public partial class iPipeXClass : IiPipeX, iPipeX, IiPipeXEvents_Event
     {
 
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace iProfessionalLibrary
     [global::System.Runtime.InteropServices.Guid("0E39CE84-DCE4-11D3-85C3-00A0CC3A58C9")]
     [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("iProfessionalLibrary.IiRotationDisplayXEvents\0\0")]
-    public class iRotationDisplayXClass : IiRotationDisplayX, iRotationDisplayX, IiRotationDisplayXEvents_Event
+    public partial class iRotationDisplayXClass : IiRotationDisplayX, iRotationDisplayX, IiRotationDisplayXEvents_Event
     {
         [global::System.Runtime.InteropServices.DispId(-552)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

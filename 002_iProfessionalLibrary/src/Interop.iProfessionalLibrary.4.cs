@@ -917,7 +917,7 @@ namespace iProfessionalLibrary {
         /// collector does not run the finalizer for this object afterward.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

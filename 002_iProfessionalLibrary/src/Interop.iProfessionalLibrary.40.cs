@@ -4,7 +4,7 @@ namespace iProfessionalLibrary
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("52BDFCA4-8D27-11D3-85C2-00105AC8B715"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("iProfessionalLibrary.IiSevenSegmentClockSMPTEXEvents\0\0")]
-    public class iSevenSegmentClockSMPTEXClass : IiSevenSegmentClockSMPTEX, iSevenSegmentClockSMPTEX, IiSevenSegmentClockSMPTEXEvents_Event
+    public partial class iSevenSegmentClockSMPTEXClass : IiSevenSegmentClockSMPTEX, iSevenSegmentClockSMPTEX, IiSevenSegmentClockSMPTEXEvents_Event
     {
         [DispId(-552), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();

@@ -4,7 +4,7 @@ namespace iProfessionalLibrary
     using System.Runtime.InteropServices;
 
     [ComSourceInterfaces("iProfessionalLibrary.IiSwitchLeverXEvents\0\0"), ComImport, Guid("E5F63B84-D2A6-11D3-85C2-00A0CC3A58C9"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None)]
-    public class iSwitchLeverXClass : IiSwitchLeverX, iSwitchLeverX, IiSwitchLeverXEvents_Event
+    public partial class iSwitchLeverXClass : IiSwitchLeverX, iSwitchLeverX, IiSwitchLeverXEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-552)]
         public virtual extern void AboutBox();

@@ -7,7 +7,7 @@ namespace iProfessionalLibrary
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("E5F63B8D-D2A6-11D3-85C2-00A0CC3A58C9")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
-    public class iSwitchRockerXClass : iProfessionalLibrary.IiSwitchRockerX, iProfessionalLibrary.iSwitchRockerX, iProfessionalLibrary.IiSwitchRockerXEvents_Event
+    public partial class iSwitchRockerXClass : iProfessionalLibrary.IiSwitchRockerX, iProfessionalLibrary.iSwitchRockerX, iProfessionalLibrary.IiSwitchRockerXEvents_Event
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(-552)]

@@ -11,7 +11,7 @@ namespace iProfessionalLibrary
     [Guid("8D071C66-0DE6-444D-A55C-123DECE6BC69")]
     [TypeLibType(((short)(38)))]
     [ClassInterface(((short)(0)))]
-    public class iTankXClass : IiTankX, iTankX, IiTankXEvents_Event
+    public partial class iTankXClass : IiTankX, iTankX, IiTankXEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
@@ -244,7 +244,7 @@ namespace iProfessionalLibrary
     [Guid("E5F63BB8-D2A6-11D3-85C2-00A0CC3A58C9")]
     [ClassInterface(((short)(0)))]
     [ComImport()]
-    public class iTimersXClass : IiTimersX, iTimersX, IiTimersXEvents_Event
+    public partial class iTimersXClass : IiTimersX, iTimersX, IiTimersXEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-552)]

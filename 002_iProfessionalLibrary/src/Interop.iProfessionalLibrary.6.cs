@@ -647,7 +647,7 @@ using System.Runtime.InteropServices.ComTypes;
         /// collector does not run it again.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

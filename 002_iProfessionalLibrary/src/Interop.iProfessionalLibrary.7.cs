@@ -861,7 +861,7 @@ namespace iProfessionalLibrary
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
 

@@ -5,7 +5,7 @@ namespace iProfessionalLibrary
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("E5F63BA9-D2A6-11D3-85C2-00A0CC3A58C9")]
     [global::System.Runtime.InteropServices.ComImport()]
-    public interface IiAngularLogGaugeX
+    public partial interface IiAngularLogGaugeX
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(-552)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -119,7 +119,7 @@ namespace iProfessionalLibrary
 
     [Guid("60B74EE0-0DFD-11D4-85C4-00A0CC3A58C9"), TypeLibType((short) 0x1040)]
     [ComImport]
-    public interface IiCompassX
+    public partial interface IiCompassX
     {
         [DispId(-552), MethodImpl(MethodImplOptions.InternalCall)]
         void AboutBox();

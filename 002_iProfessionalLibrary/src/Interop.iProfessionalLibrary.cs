@@ -1235,7 +1235,7 @@ namespace iProfessionalLibrary
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             // Called after Finalize, so the runtime won't queue this instance for finalization
             // again.
             GC.SuppressFinalize(this);

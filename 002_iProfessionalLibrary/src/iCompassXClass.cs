@@ -10,7 +10,7 @@ namespace iProfessionalLibrary
     [Guid("60B74EE4-0DFD-11D4-85C4-00A0CC3A58C9")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
-    public class iCompassXClass : IiCompassX, iCompassX, IiCompassXEvents_Event
+    public partial class iCompassXClass : IiCompassX, iCompassX, IiCompassXEvents_Event
     {
         
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace iProfessionalLibrary
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("C2557646-8194-11D3-85C2-00105AC8B715"), TypeLibType((short) 0x26), ClassInterface((short) 0), ComSourceInterfaces("iProfessionalLibrary.IiLedArrowXEvents\0\0")]
-    public class iLedArrowXClass : IiLedArrowX, iLedArrowX, IiLedArrowXEvents_Event
+    public partial class iLedArrowXClass : IiLedArrowX, iLedArrowX, IiLedArrowXEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-552)]
         public virtual extern void AboutBox();

@@ -8,7 +8,7 @@ namespace iProfessionalLibrary
 	[Guid("546FE964-B229-11D3-85C2-00105AC8B715")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("iProfessionalLibrary.IiObjectCanvasXEvents\0\0")]
-	public class iObjectCanvasXClass : IiObjectCanvasX, iObjectCanvasX, IiObjectCanvasXEvents_Event
+	public partial class iObjectCanvasXClass : IiObjectCanvasX, iObjectCanvasX, IiObjectCanvasXEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-552)]

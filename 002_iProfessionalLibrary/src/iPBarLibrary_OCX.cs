@@ -661,7 +661,7 @@ namespace iProfessionalLibrary
         /// call it again for this instance.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -9,7 +9,7 @@ namespace iProfessionalLibrary
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("iProfessionalLibrary.IiPercentBarXEvents\0\0")]
 	[ComImport]
-	public class iPercentBarXClass : IiPercentBarX, iPercentBarX, IiPercentBarXEvents_Event
+	public partial class iPercentBarXClass : IiPercentBarX, iPercentBarX, IiPercentBarXEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(-552)]

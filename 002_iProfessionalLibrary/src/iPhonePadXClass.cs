@@ -9,7 +9,7 @@ namespace iProfessionalLibrary
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("iProfessionalLibrary.IiPhonePadXEvents\0\0")]
 	[ComImport]
-	public class iPhonePadXClass : IiPhonePadX, iPhonePadX, IiPhonePadXEvents_Event
+	public partial class iPhonePadXClass : IiPhonePadX, iPhonePadX, IiPhonePadXEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(-512)]

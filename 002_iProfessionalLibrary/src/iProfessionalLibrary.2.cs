@@ -25,7 +25,7 @@ namespace iProfessionalLibrary {
   public delegate void IiCompassXEvents_OnNewOPCDataEventHandler([In] int Index);
 
   [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("6D74DF3D-29EF-4132-A231-EBE3101A3F0E")]
-  public interface IiDualCompassX {
+  public partial interface IiDualCompassX {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(-552)]
     void AboutBox();

@@ -149,7 +149,7 @@ namespace iProfessionalLibrary
 	/// clears both together, so a null in either means no subscription is live. Every add and
 	/// remove locks the provider, so the list and the connection point always change as one step.
 	/// </summary>
-	internal sealed class IiKeyBoardXEvents_EventProvider : IiKeyBoardXEvents_Event, IDisposable
+	internal sealed partial class IiKeyBoardXEvents_EventProvider : IiKeyBoardXEvents_Event, IDisposable
 	{
 		/// <summary>
 		/// Set only by the constructor and kept for the provider's whole life, so Init can find the
@@ -733,7 +733,7 @@ namespace iProfessionalLibrary
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 

@@ -9,7 +9,7 @@ namespace iProfessionalLibrary
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("52BDFCA0-8D27-11D3-85C2-00105AC8B715")]
-    public interface IiSevenSegmentClockSMPTEX
+    public partial interface IiSevenSegmentClockSMPTEX
     {
         
         [System.Runtime.InteropServices.DispIdAttribute(-552)]

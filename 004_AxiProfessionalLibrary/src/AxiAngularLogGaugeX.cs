@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using iProfessionalLibrary;
 using stdole;
+using Font = System.Drawing.Font;
 
 namespace AxiProfessionalLibrary
 {

@@ -47,7 +47,7 @@ namespace AxiProfessionalLibrary {
             get {
                 if (((this.ocx != null) 
                             && this.PropsValid())) {
-                    return GetFontFromIFont(this.ocx.Font);
+                    return GetFontFromIFont(this.ocx.get_Font());
                 }
                 return base.Font;
             }

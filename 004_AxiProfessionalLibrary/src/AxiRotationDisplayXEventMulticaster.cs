@@ -8,7 +8,7 @@ namespace AxiProfessionalLibrary
     [Obsolete("This API supports the .NET Framework infrastructure and is not intended to be used directly from your code.")]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [ClassInterface(ClassInterfaceType.None)]
-    public class AxiRotationDisplayXEventMulticaster : iProfessionalLibrary.IiRotationDisplayXEvents
+    public partial class AxiRotationDisplayXEventMulticaster : iProfessionalLibrary.IiRotationDisplayXEvents
     {
         private AxiRotationDisplayX parent;
 

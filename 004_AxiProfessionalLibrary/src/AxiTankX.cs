@@ -5,7 +5,7 @@ namespace AxiProfessionalLibrary
     [AxHost.ClsidAttribute("{8d071c66-0de6-444d-a55c-123dece6bc69}")]
     [DefaultEvent("OnClick")]
     [DesignTimeVisible(true)]
-    public class AxiTankX : AxHost
+    public partial class AxiTankX : AxHost
     {
         private IiTankX ocx = null;
         private AxiTankXEventMulticaster eventMulticaster = null;
@@ -573,217 +573,217 @@ namespace AxiProfessionalLibrary
                 while ((onDblClickEvent != handler7));
             }
         }
-        public event iProfessionalLibrary.IiTankXEvents_OnNewOPCDataEventHandler OnNewOPCData
+        public event IiTankXEvents_OnNewOPCDataEventHandler OnNewOPCData
         {
             add
             {
-                iProfessionalLibrary.IiTankXEvents_OnNewOPCDataEventHandler handler9;
-                iProfessionalLibrary.IiTankXEvents_OnNewOPCDataEventHandler onNewOPCDataEvent = this.onNewOPCData;
+                IiTankXEvents_OnNewOPCDataEventHandler handler9;
+                IiTankXEvents_OnNewOPCDataEventHandler onNewOPCDataEvent = this.onNewOPCData;
                 do
                 {
                     handler9 = onNewOPCDataEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnNewOPCDataEventHandler handler10 = ((iProfessionalLibrary.IiTankXEvents_OnNewOPCDataEventHandler)(System.Delegate.Combine(handler9, value)));
+                    IiTankXEvents_OnNewOPCDataEventHandler handler10 = ((IiTankXEvents_OnNewOPCDataEventHandler)(System.Delegate.Combine(handler9, value)));
                     onNewOPCDataEvent = System.Threading.Interlocked.CompareExchange(ref this.onNewOPCData, handler10, handler9);
                 }
                 while ((onNewOPCDataEvent != handler9));
             }
             remove
             {
-                iProfessionalLibrary.IiTankXEvents_OnNewOPCDataEventHandler handler9;
-                iProfessionalLibrary.IiTankXEvents_OnNewOPCDataEventHandler onNewOPCDataEvent = this.onNewOPCData;
+                IiTankXEvents_OnNewOPCDataEventHandler handler9;
+                IiTankXEvents_OnNewOPCDataEventHandler onNewOPCDataEvent = this.onNewOPCData;
                 do
                 {
                     handler9 = onNewOPCDataEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnNewOPCDataEventHandler handler10 = ((iProfessionalLibrary.IiTankXEvents_OnNewOPCDataEventHandler)(System.Delegate.Remove(handler9, value)));
+                    IiTankXEvents_OnNewOPCDataEventHandler handler10 = ((IiTankXEvents_OnNewOPCDataEventHandler)(System.Delegate.Remove(handler9, value)));
                     onNewOPCDataEvent = System.Threading.Interlocked.CompareExchange(ref this.onNewOPCData, handler10, handler9);
                 }
                 while ((onNewOPCDataEvent != handler9));
             }
         }
-        public event iProfessionalLibrary.IiTankXEvents_OnBeforeNewOPCDataEventHandler OnBeforeNewOPCData
+        public event IiTankXEvents_OnBeforeNewOPCDataEventHandler OnBeforeNewOPCData
         {
             add
             {
-                iProfessionalLibrary.IiTankXEvents_OnBeforeNewOPCDataEventHandler handler11;
-                iProfessionalLibrary.IiTankXEvents_OnBeforeNewOPCDataEventHandler onBeforeNewOPCDataEvent = this.onBeforeNewOPCData;
+                IiTankXEvents_OnBeforeNewOPCDataEventHandler handler11;
+                IiTankXEvents_OnBeforeNewOPCDataEventHandler onBeforeNewOPCDataEvent = this.onBeforeNewOPCData;
                 do
                 {
                     handler11 = onBeforeNewOPCDataEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnBeforeNewOPCDataEventHandler handler12 = ((iProfessionalLibrary.IiTankXEvents_OnBeforeNewOPCDataEventHandler)(System.Delegate.Combine(handler11, value)));
+                    IiTankXEvents_OnBeforeNewOPCDataEventHandler handler12 = ((IiTankXEvents_OnBeforeNewOPCDataEventHandler)(System.Delegate.Combine(handler11, value)));
                     onBeforeNewOPCDataEvent = System.Threading.Interlocked.CompareExchange(ref this.onBeforeNewOPCData, handler12, handler11);
                 }
                 while ((onBeforeNewOPCDataEvent != handler11));
             }
             remove
             {
-                iProfessionalLibrary.IiTankXEvents_OnBeforeNewOPCDataEventHandler handler11;
-                iProfessionalLibrary.IiTankXEvents_OnBeforeNewOPCDataEventHandler onBeforeNewOPCDataEvent = this.onBeforeNewOPCData;
+                IiTankXEvents_OnBeforeNewOPCDataEventHandler handler11;
+                IiTankXEvents_OnBeforeNewOPCDataEventHandler onBeforeNewOPCDataEvent = this.onBeforeNewOPCData;
                 do
                 {
                     handler11 = onBeforeNewOPCDataEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnBeforeNewOPCDataEventHandler handler12 = ((iProfessionalLibrary.IiTankXEvents_OnBeforeNewOPCDataEventHandler)(System.Delegate.Remove(handler11, value)));
+                    IiTankXEvents_OnBeforeNewOPCDataEventHandler handler12 = ((IiTankXEvents_OnBeforeNewOPCDataEventHandler)(System.Delegate.Remove(handler11, value)));
                     onBeforeNewOPCDataEvent = System.Threading.Interlocked.CompareExchange(ref this.onBeforeNewOPCData, handler12, handler11);
                 }
                 while ((onBeforeNewOPCDataEvent != handler11));
             }
         }
-        public event iProfessionalLibrary.IiTankXEvents_OnMouseDownEventHandler OnMouseDown
+        public event IiTankXEvents_OnMouseDownEventHandler OnMouseDown
         {
             add
             {
-                iProfessionalLibrary.IiTankXEvents_OnMouseDownEventHandler handler13;
-                iProfessionalLibrary.IiTankXEvents_OnMouseDownEventHandler onMouseDownEvent = this.onMouseDown;
+                IiTankXEvents_OnMouseDownEventHandler handler13;
+                IiTankXEvents_OnMouseDownEventHandler onMouseDownEvent = this.onMouseDown;
                 do
                 {
                     handler13 = onMouseDownEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnMouseDownEventHandler handler14 = ((iProfessionalLibrary.IiTankXEvents_OnMouseDownEventHandler)(System.Delegate.Combine(handler13, value)));
+                    IiTankXEvents_OnMouseDownEventHandler handler14 = ((IiTankXEvents_OnMouseDownEventHandler)(System.Delegate.Combine(handler13, value)));
                     onMouseDownEvent = System.Threading.Interlocked.CompareExchange(ref this.onMouseDown, handler14, handler13);
                 }
                 while ((onMouseDownEvent != handler13));
             }
             remove
             {
-                iProfessionalLibrary.IiTankXEvents_OnMouseDownEventHandler handler13;
-                iProfessionalLibrary.IiTankXEvents_OnMouseDownEventHandler onMouseDownEvent = this.onMouseDown;
+                IiTankXEvents_OnMouseDownEventHandler handler13;
+                IiTankXEvents_OnMouseDownEventHandler onMouseDownEvent = this.onMouseDown;
                 do
                 {
                     handler13 = onMouseDownEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnMouseDownEventHandler handler14 = ((iProfessionalLibrary.IiTankXEvents_OnMouseDownEventHandler)(System.Delegate.Remove(handler13, value)));
+                    IiTankXEvents_OnMouseDownEventHandler handler14 = ((IiTankXEvents_OnMouseDownEventHandler)(System.Delegate.Remove(handler13, value)));
                     onMouseDownEvent = System.Threading.Interlocked.CompareExchange(ref this.onMouseDown, handler14, handler13);
                 }
                 while ((onMouseDownEvent != handler13));
             }
         }
-        public event iProfessionalLibrary.IiTankXEvents_OnMouseMoveEventHandler OnMouseMove
+        public event IiTankXEvents_OnMouseMoveEventHandler OnMouseMove
         {
             add
             {
-                iProfessionalLibrary.IiTankXEvents_OnMouseMoveEventHandler handler15;
-                iProfessionalLibrary.IiTankXEvents_OnMouseMoveEventHandler onMouseMoveEvent = this.onMouseMove;
+                IiTankXEvents_OnMouseMoveEventHandler handler15;
+                IiTankXEvents_OnMouseMoveEventHandler onMouseMoveEvent = this.onMouseMove;
                 do
                 {
                     handler15 = onMouseMoveEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnMouseMoveEventHandler handler16 = ((iProfessionalLibrary.IiTankXEvents_OnMouseMoveEventHandler)(System.Delegate.Combine(handler15, value)));
+                    IiTankXEvents_OnMouseMoveEventHandler handler16 = ((IiTankXEvents_OnMouseMoveEventHandler)(System.Delegate.Combine(handler15, value)));
                     onMouseMoveEvent = System.Threading.Interlocked.CompareExchange(ref this.onMouseMove, handler16, handler15);
                 }
                 while ((onMouseMoveEvent != handler15));
             }
             remove
             {
-                iProfessionalLibrary.IiTankXEvents_OnMouseMoveEventHandler handler15;
-                iProfessionalLibrary.IiTankXEvents_OnMouseMoveEventHandler onMouseMoveEvent = this.onMouseMove;
+                IiTankXEvents_OnMouseMoveEventHandler handler15;
+                IiTankXEvents_OnMouseMoveEventHandler onMouseMoveEvent = this.onMouseMove;
                 do
                 {
                     handler15 = onMouseMoveEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnMouseMoveEventHandler handler16 = ((iProfessionalLibrary.IiTankXEvents_OnMouseMoveEventHandler)(System.Delegate.Remove(handler15, value)));
+                    IiTankXEvents_OnMouseMoveEventHandler handler16 = ((IiTankXEvents_OnMouseMoveEventHandler)(System.Delegate.Remove(handler15, value)));
                     onMouseMoveEvent = System.Threading.Interlocked.CompareExchange(ref this.onMouseMove, handler16, handler15);
                 }
                 while ((onMouseMoveEvent != handler15));
             }
         }
-        public event iProfessionalLibrary.IiTankXEvents_OnMouseUpEventHandler OnMouseUp
+        public event IiTankXEvents_OnMouseUpEventHandler OnMouseUp
         {
             add
             {
-                iProfessionalLibrary.IiTankXEvents_OnMouseUpEventHandler handler17;
-                iProfessionalLibrary.IiTankXEvents_OnMouseUpEventHandler onMouseUpEvent = this.onMouseUp;
+                IiTankXEvents_OnMouseUpEventHandler handler17;
+                IiTankXEvents_OnMouseUpEventHandler onMouseUpEvent = this.onMouseUp;
                 do
                 {
                     handler17 = onMouseUpEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnMouseUpEventHandler handler18 = ((iProfessionalLibrary.IiTankXEvents_OnMouseUpEventHandler)(System.Delegate.Combine(handler17, value)));
+                    IiTankXEvents_OnMouseUpEventHandler handler18 = ((IiTankXEvents_OnMouseUpEventHandler)(System.Delegate.Combine(handler17, value)));
                     onMouseUpEvent = System.Threading.Interlocked.CompareExchange(ref this.onMouseUp, handler18, handler17);
                 }
                 while ((onMouseUpEvent != handler17));
             }
             remove
             {
-                iProfessionalLibrary.IiTankXEvents_OnMouseUpEventHandler handler17;
-                iProfessionalLibrary.IiTankXEvents_OnMouseUpEventHandler onMouseUpEvent = this.onMouseUp;
+                IiTankXEvents_OnMouseUpEventHandler handler17;
+                IiTankXEvents_OnMouseUpEventHandler onMouseUpEvent = this.onMouseUp;
                 do
                 {
                     handler17 = onMouseUpEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnMouseUpEventHandler handler18 = ((iProfessionalLibrary.IiTankXEvents_OnMouseUpEventHandler)(System.Delegate.Remove(handler17, value)));
+                    IiTankXEvents_OnMouseUpEventHandler handler18 = ((IiTankXEvents_OnMouseUpEventHandler)(System.Delegate.Remove(handler17, value)));
                     onMouseUpEvent = System.Threading.Interlocked.CompareExchange(ref this.onMouseUp, handler18, handler17);
                 }
                 while ((onMouseUpEvent != handler17));
             }
         }
-        public event iProfessionalLibrary.IiTankXEvents_OnKeyPressEventHandler OnKeyPress
+        public event IiTankXEvents_OnKeyPressEventHandler OnKeyPress
         {
             add
             {
-                iProfessionalLibrary.IiTankXEvents_OnKeyPressEventHandler handler19;
-                iProfessionalLibrary.IiTankXEvents_OnKeyPressEventHandler onKeyPressEvent = this.onKeyPress;
+                IiTankXEvents_OnKeyPressEventHandler handler19;
+                IiTankXEvents_OnKeyPressEventHandler onKeyPressEvent = this.onKeyPress;
                 do
                 {
                     handler19 = onKeyPressEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnKeyPressEventHandler handler20 = ((iProfessionalLibrary.IiTankXEvents_OnKeyPressEventHandler)(System.Delegate.Combine(handler19, value)));
+                    IiTankXEvents_OnKeyPressEventHandler handler20 = ((IiTankXEvents_OnKeyPressEventHandler)(System.Delegate.Combine(handler19, value)));
                     onKeyPressEvent = System.Threading.Interlocked.CompareExchange(ref this.onKeyPress, handler20, handler19);
                 }
                 while ((onKeyPressEvent != handler19));
             }
             remove
             {
-                iProfessionalLibrary.IiTankXEvents_OnKeyPressEventHandler handler19;
-                iProfessionalLibrary.IiTankXEvents_OnKeyPressEventHandler onKeyPressEvent = this.onKeyPress;
+                IiTankXEvents_OnKeyPressEventHandler handler19;
+                IiTankXEvents_OnKeyPressEventHandler onKeyPressEvent = this.onKeyPress;
                 do
                 {
                     handler19 = onKeyPressEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnKeyPressEventHandler handler20 = ((iProfessionalLibrary.IiTankXEvents_OnKeyPressEventHandler)(System.Delegate.Remove(handler19, value)));
+                    IiTankXEvents_OnKeyPressEventHandler handler20 = ((IiTankXEvents_OnKeyPressEventHandler)(System.Delegate.Remove(handler19, value)));
                     onKeyPressEvent = System.Threading.Interlocked.CompareExchange(ref this.onKeyPress, handler20, handler19);
                 }
                 while ((onKeyPressEvent != handler19));
             }
         }
-        public event iProfessionalLibrary.IiTankXEvents_OnKeyDownEventHandler OnKeyDown
+        public event IiTankXEvents_OnKeyDownEventHandler OnKeyDown
         {
             add
             {
-                iProfessionalLibrary.IiTankXEvents_OnKeyDownEventHandler handler21;
-                iProfessionalLibrary.IiTankXEvents_OnKeyDownEventHandler onKeyDownEvent = this.onKeyDown;
+                IiTankXEvents_OnKeyDownEventHandler handler21;
+                IiTankXEvents_OnKeyDownEventHandler onKeyDownEvent = this.onKeyDown;
                 do
                 {
                     handler21 = onKeyDownEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnKeyDownEventHandler handler22 = ((iProfessionalLibrary.IiTankXEvents_OnKeyDownEventHandler)(System.Delegate.Combine(handler21, value)));
+                    IiTankXEvents_OnKeyDownEventHandler handler22 = ((IiTankXEvents_OnKeyDownEventHandler)(System.Delegate.Combine(handler21, value)));
                     onKeyDownEvent = System.Threading.Interlocked.CompareExchange(ref this.onKeyDown, handler22, handler21);
                 }
                 while ((onKeyDownEvent != handler21));
             }
             remove
             {
-                iProfessionalLibrary.IiTankXEvents_OnKeyDownEventHandler handler21;
-                iProfessionalLibrary.IiTankXEvents_OnKeyDownEventHandler onKeyDownEvent = this.onKeyDown;
+                IiTankXEvents_OnKeyDownEventHandler handler21;
+                IiTankXEvents_OnKeyDownEventHandler onKeyDownEvent = this.onKeyDown;
                 do
                 {
                     handler21 = onKeyDownEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnKeyDownEventHandler handler22 = ((iProfessionalLibrary.IiTankXEvents_OnKeyDownEventHandler)(System.Delegate.Remove(handler21, value)));
+                    IiTankXEvents_OnKeyDownEventHandler handler22 = ((IiTankXEvents_OnKeyDownEventHandler)(System.Delegate.Remove(handler21, value)));
                     onKeyDownEvent = System.Threading.Interlocked.CompareExchange(ref this.onKeyDown, handler22, handler21);
                 }
                 while ((onKeyDownEvent != handler21));
             }
         }
-        public event iProfessionalLibrary.IiTankXEvents_OnKeyUpEventHandler OnKeyUp
+        public event IiTankXEvents_OnKeyUpEventHandler OnKeyUp
         {
             add
             {
-                iProfessionalLibrary.IiTankXEvents_OnKeyUpEventHandler handler23;
-                iProfessionalLibrary.IiTankXEvents_OnKeyUpEventHandler onKeyUpEvent = this.onKeyUp;
+                IiTankXEvents_OnKeyUpEventHandler handler23;
+                IiTankXEvents_OnKeyUpEventHandler onKeyUpEvent = this.onKeyUp;
                 do
                 {
                     handler23 = onKeyUpEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnKeyUpEventHandler handler24 = ((iProfessionalLibrary.IiTankXEvents_OnKeyUpEventHandler)(System.Delegate.Combine(handler23, value)));
+                    IiTankXEvents_OnKeyUpEventHandler handler24 = ((IiTankXEvents_OnKeyUpEventHandler)(System.Delegate.Combine(handler23, value)));
                     onKeyUpEvent = System.Threading.Interlocked.CompareExchange(ref this.onKeyUp, handler24, handler23);
                 }
                 while ((onKeyUpEvent != handler23));
             }
             remove
             {
-                iProfessionalLibrary.IiTankXEvents_OnKeyUpEventHandler handler23;
-                iProfessionalLibrary.IiTankXEvents_OnKeyUpEventHandler onKeyUpEvent = this.onKeyUp;
+                IiTankXEvents_OnKeyUpEventHandler handler23;
+                IiTankXEvents_OnKeyUpEventHandler onKeyUpEvent = this.onKeyUp;
                 do
                 {
                     handler23 = onKeyUpEvent;
-                    iProfessionalLibrary.IiTankXEvents_OnKeyUpEventHandler handler24 = ((iProfessionalLibrary.IiTankXEvents_OnKeyUpEventHandler)(System.Delegate.Remove(handler23, value)));
+                    IiTankXEvents_OnKeyUpEventHandler handler24 = ((IiTankXEvents_OnKeyUpEventHandler)(System.Delegate.Remove(handler23, value)));
                     onKeyUpEvent = System.Threading.Interlocked.CompareExchange(ref this.onKeyUp, handler24, handler23);
                 }
                 while ((onKeyUpEvent != handler23));
