@@ -87,6 +87,7 @@ namespace IT9000
             this.bar1.TabStop = false;
             this.bar1.Text = "bar1";
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            if (this.imageList1.Images.Count == 0) for (int i = 0; i < 9; i++) this.imageList1.Images.Add(new System.Drawing.Bitmap(16, 16)); //Mono 无法读写 ImageStream 资源，补空白占位图片
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "Aqualix Icon 32.ico");
             this.imageList1.Images.SetKeyName(1, "Aqualix Icon 20.ico");
@@ -141,6 +142,7 @@ namespace IT9000
             this.btnExit.Tooltip = "Exit";
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
+            if (this.imageList2.Images.Count == 0) for (int i = 0; i < 4; i++) this.imageList2.Images.Add(new System.Drawing.Bitmap(16, 16)); //Mono 无法读写 ImageStream 资源，补空白占位图片
             this.imageList2.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList2.Images.SetKeyName(0, "0.ico");
             this.imageList2.Images.SetKeyName(1, "14.ico");

@@ -35,6 +35,7 @@ namespace IT9000.窗体
                     System.Windows.Forms.MessageBox.Show(FlanguageList["TableNameCannotEmpty"]);
                 else
                     System.Windows.Forms.MessageBox.Show("Table name cannot be empty!");
+                this.DialogResult = System.Windows.Forms.DialogResult.None; //btnOK 自带 DialogResult.OK，空表名时不关闭窗体
             }
             else
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;

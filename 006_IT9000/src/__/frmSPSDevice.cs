@@ -69,6 +69,7 @@ namespace IT9000.窗体
             // imageList1
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            if (this.imageList1.Images.Count == 0) for (int i = 0; i < 4; i++) this.imageList1.Images.Add(new System.Drawing.Bitmap(16, 16)); //Mono 无法读写 ImageStream 资源，补空白占位图片
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "0.ico");
             this.imageList1.Images.SetKeyName(1, "14.ico");
