@@ -1,0 +1,314 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using IT9000;
+using IT9000.窗体;
+using IT9000InterfaceDll;
+using Xunit;
+
+namespace IT9000.Tests
+{
+    //主机（IT9000）的作业测试：语言、硬件配置、串并同步规则、输入框、数据保存/查询
+    [Collection("Host")]
+    public class HostTests : IDisposable
+    {
+        private static readonly string FsOutDir = Path.GetDirectoryName(typeof(global::IT9000.IT9000).Assembly.Location);
+        private static readonly string FsLanguageFile = Path.Combine(FsOutDir, "Config", "Language.xml");
+        private readonly string FsTempDir = Path.Combine(Path.GetTempPath(), "it9000host_" + Guid.NewGuid().ToString("N"));
+
+        public HostTests()
+        {
+            Directory.CreateDirectory(FsTempDir);
+            GlobalVariable.g_MachineModelConfigInformationList.Clear();
+            GlobalVariable.g_DeviceInstanceList.Clear();
+        }
+
+        public void Dispose()
+        {
+            GlobalVariable.g_cnDatabaseLink = null;
+            Directory.Delete(FsTempDir, true);
+        }
+
+        private static global::IT9000.IT9000 NewMain()
+        {
+            global::IT9000.IT9000 frm = new global::IT9000.IT9000();
+            frm.FlanguageList = Language.ReadUILanguage(FsLanguageFile, "IT9000", "English");
+            return frm;
+        }
+
+        //运行 a，期间弹出的消息框自动关闭；返回关闭的消息框个数
+        private static int AutoCloseMessageBoxes(Action a)
+        {
+            int iCount = 0;
+            Timer aTimer = new Timer();
+            aTimer.Interval = 100;
+            aTimer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        iCount++;
+                        f.Close();
+                    }
+                }
+            };
+            aTimer.Start();
+            try
+            {
+                a();
+            }
+            finally
+            {
+                aTimer.Stop();
+                aTimer.Dispose();
+            }
+            return iCount;
+        }
+
+        private static object Call(object o, string sMethod, params object[] lArgs)
+        {
+            return o.GetType().GetMethod(sMethod, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, lArgs);
+        }
+
+        private static T Field<T>(object o, string sField)
+        {
+            return (T)o.GetType().GetField(sField, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        //两台 PV9100，可选地串联为 S1
+        private static CMachineModelConfigInformation AddModelWithTwoDevices(bool bSeries)
+        {
+            CMachineModelConfigInformation cmm = new CMachineModelConfigInformation("PowerMeter", "PV9100");
+            for (int i = 1; i <= 2; i++)
+            {
+                CDeviceBaseConfigInformation dbc = new CDeviceBaseConfigInformation();
+                dbc.sAliasName = "PV9100_" + i;
+                dbc.sDeviceInterface = "RS232";
+                dbc.sInterfaceParamter = "ASRL1::INSTR,9600,0,8,1";
+                dbc.sChannelNumber = i.ToString();
+                dbc.sAddress = i.ToString();
+                cmm.lDeviceBaseInforamtionList.Add(dbc);
+            }
+            if (bSeries)
+            {
+                CSeriesInformation sf = new CSeriesInformation("S1");
+                foreach (CDeviceBaseConfigInformation dbc in cmm.lDeviceBaseInforamtionList)
+                {
+                    dbc.sSeriesName = "S1";
+                    CAliasInformation aif = new CAliasInformation(dbc.sAliasName + "@" + dbc.sChannelNumber, (byte)TDeviceType.SRV_TYPE_CHANNEL);
+                    aif.fPerRate = 0.5;
+                    sf.lAliasList.Add(aif);
+                }
+                cmm.SPSConfigInformation.lSeriesList.Add(sf);
+            }
+            GlobalVariable.g_MachineModelConfigInformationList.Add(cmm);
+            return cmm;
+        }
+
+        [Fact]
+        public void Language_SwitchIsSavedAndBothLanguagesCarryTheSameKeys()
+        {
+            string sFile = Path.Combine(FsTempDir, "Language.xml");
+            File.Copy(FsLanguageFile, sFile);
+            Dictionary<string, string> lMenu = Language.ReadMenuItemLanguage(sFile, Language.ReadDefaultLanguage(sFile));
+            Assert.Equal(new[] { "English", "Chinese" }, lMenu.Values.ToArray());
+
+            Language.SaveDefaultLanguage(sFile, "Chinese");
+            Assert.Equal("Chinese", Language.ReadDefaultLanguage(sFile));
+
+            Dictionary<string, string> lEnglish = Language.ReadUILanguage(sFile, "IT9000", "English");
+            Dictionary<string, string> lChinese = Language.ReadUILanguage(sFile, "IT9000", "Chinese");
+            Assert.Equal(lEnglish.Keys.OrderBy(k => k), lChinese.Keys.OrderBy(k => k));
+            Assert.NotEqual(lEnglish["Config"], lChinese["Config"]);
+        }
+
+        [Fact]
+        public void HardwareConfigXml_RoundTripKeepsDevicesAndSeries()
+        {
+            AddModelWithTwoDevices(true);
+            string sFile = Path.Combine(FsTempDir, "HardwareConfig.xml");
+            Assert.True(new XmlHardwareConfig(sFile).SaveHardwareConfigFile());
+
+            GlobalVariable.g_MachineModelConfigInformationList.Clear();
+            new XmlHardwareConfig(sFile).GetHardwareConfigList();
+
+            CMachineModelConfigInformation cmm = GlobalVariable.g_MachineModelConfigInformationList.Single();
+            Assert.Equal("PowerMeter", cmm.sDeviceType);
+            Assert.Equal(new[] { "PV9100_1", "PV9100_2" }, cmm.lDeviceBaseInforamtionList.Select(d => d.sAliasName).ToArray());
+            Assert.Equal("S1", cmm.lDeviceBaseInforamtionList[1].sSeriesName);
+            CSeriesInformation sf = cmm.SPSConfigInformation.lSeriesList.Single();
+            Assert.Equal(new[] { "PV9100_1@1", "PV9100_2@2" }, sf.lAliasList.Select(a => a.AliasName).ToArray());
+            Assert.Equal(0.5, sf.lAliasList[0].fPerRate);
+        }
+
+        [Fact]
+        public void IniFileOperation_WritesAndReadsBaseConfigKeys()
+        {
+            string sFile = Path.Combine(FsTempDir, "BaseConfig.ini");
+            IniFileOperation ini = new IniFileOperation(sFile);
+            ini.WriteValue("Device1", "DEVICENAME", "PV9100_1@1");
+            ini.WriteValue("Device1", "LOADADDR", "1");
+            ini.WriteValue("Device2", "DEVICENAME", "PV9100_2@2");
+
+            Assert.Equal("PV9100_1@1", ini.ReadValue("Device1", "DEVICENAME"));
+            Assert.Equal("PV9100_2@2", ini.ReadValue("Device2", "DEVICENAME"));
+            Assert.Equal("", ini.ReadValue("Device3", "DEVICENAME"));
+            Assert.Contains("[Device2]", File.ReadAllText(sFile));
+        }
+
+        [Fact]
+        public void SpsSeries_NeedsUniqueAliasAndTwoMembers_ThenSharesRate()
+        {
+            CMachineModelConfigInformation cmm = AddModelWithTwoDevices(false);
+            global::IT9000.IT9000 main = NewMain();
+            TreeNode root = new TreeNode("Series");
+            frmAddSPSConfig frm = new frmAddSPSConfig(main, ref cmm, (byte)TSPSType.SPS_SERIES, root, true);
+            CheckedListBox lst = Field<CheckedListBox>(frm, "lstDeviceList");
+            Assert.Equal(2, lst.Items.Count);
+
+            //别名与设备通道名重复：拒绝
+            frm.edtAlias.Text = "PV9100_1@1";
+            lst.SetItemChecked(0, true);
+            lst.SetItemChecked(1, true);
+            Assert.Equal(1, AutoCloseMessageBoxes(() => Call(frm, "btnOK_Click", null, EventArgs.Empty)));
+            Assert.Empty(cmm.SPSConfigInformation.lSeriesList);
+
+            //只选一个成员：拒绝
+            frm.edtAlias.Text = "S1";
+            lst.SetItemChecked(1, false);
+            Assert.Equal(1, AutoCloseMessageBoxes(() => Call(frm, "btnOK_Click", null, EventArgs.Empty)));
+            Assert.Empty(cmm.SPSConfigInformation.lSeriesList);
+
+            lst.SetItemChecked(1, true);
+            Call(frm, "btnOK_Click", null, EventArgs.Empty);
+            CSeriesInformation sf = cmm.SPSConfigInformation.lSeriesList.Single();
+            Assert.Equal("S1", sf.sAliasName);
+            Assert.All(sf.lAliasList, a => Assert.Equal(0.5, a.fPerRate));
+            Assert.All(cmm.lDeviceBaseInforamtionList, d => Assert.Equal("S1", d.sSeriesName));
+            frm.Dispose();
+            main.Dispose();
+        }
+
+        [Fact]
+        public void HardwareConfig_DeletingADeviceDissolvesItsTwoMemberSeries()
+        {
+            CMachineModelConfigInformation cmm = AddModelWithTwoDevices(true);
+            global::IT9000.IT9000 main = NewMain();
+            frmHardwareConfig frm = new frmHardwareConfig(main);
+            frm.Show();
+            DataGridView dgv = Field<DataGridView>(frm, "advDeviceInformation");
+            Assert.Equal(2, dgv.Rows.Count);
+            dgv.CurrentCell = dgv.Rows[0].Cells[0];
+
+            Call(frm, "btnDeleteDevice_Click", null, EventArgs.Empty);
+
+            Assert.Equal("PV9100_2", cmm.lDeviceBaseInforamtionList.Single().sAliasName);
+            Assert.Empty(cmm.SPSConfigInformation.lSeriesList);
+            Assert.Equal("", cmm.lDeviceBaseInforamtionList[0].sSeriesName);
+            Assert.Equal("", dgv.Rows[0].Cells[4].Value);
+            frm.Close();
+            main.Dispose();
+        }
+
+        [Fact]
+        public void InputBox_RefusesAnEmptyTableName()
+        {
+            frmInputBox frm = new frmInputBox(Language.ReadUILanguage(FsLanguageFile, "IT9000", "English"));
+            frm.Show();
+            ButtonX_Click(frm, "");
+            Assert.NotEqual(DialogResult.OK, frm.DialogResult);
+            ButtonX_Click(frm, "Table1");
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+            frm.Dispose();
+        }
+
+        private static void ButtonX_Click(frmInputBox frm, string sName)
+        {
+            frm.edtTableName.Text = sName;
+            int iBoxes = AutoCloseMessageBoxes(() => Field<Button>(frm, "btnOK").PerformClick());
+            Assert.Equal(sName == "" ? 1 : 0, iBoxes);
+        }
+
+        //模拟设备：按数据名返回固定读数
+        private class CFakeDevice : IIT9000Data
+        {
+            public List<CDataField> GetDataNameList() { return null; }
+            public void GetData(string DataName, ref object Value) { Value = DataName == "U" ? 1.5 : 2.25; }
+            public void SetData(string DataName, object Value) { }
+        }
+
+        //按主机的保存流程建表并写入两行
+        private global::IT9000.IT9000 SaveTwoRows(string sTable)
+        {
+            //OleDbConnection 在 IT9000 与 System.Data 中同名，按字段类型创建
+            File.WriteAllBytes(Path.Combine(FsTempDir, "SaveDb.mdb"), new byte[0]);
+            FieldInfo fLink = typeof(GlobalVariable).GetField("g_cnDatabaseLink");
+            fLink.SetValue(null, Activator.CreateInstance(fLink.FieldType, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(FsTempDir, "SaveDb.mdb")));
+            CDeviceInstanceData dev = new CDeviceInstanceData();
+            dev.sDeviceAlias = "PV9100_1@1";
+            dev.IT9000Data = new CFakeDevice();
+            dev.lDataField.Add("PV9100_1@1::U");
+            dev.lDataField.Add("PV9100_1@1::I");
+            GlobalVariable.g_DeviceInstanceList.Add(dev);
+            global::IT9000.IT9000 main = NewMain();
+
+            object[] lArgs = new object[] { "" };
+            string sTableFields = (string)Call(main, "GetTableSaveFiled", lArgs);
+            Assert.True(GlobalVariable.CreateTable(sTable, sTableFields));
+            GlobalVariable.g_sSaveDataTableName = sTable;
+            GlobalVariable.g_sInsertTableFieldName = (string)lArgs[0];
+            GlobalVariable.g_cnDatabaseLink.Open();
+            Call(main, "SaveDataThread", new object[] { null });
+            Call(main, "SaveDataThread", new object[] { null });
+            GlobalVariable.g_cnDatabaseLink.Close();
+            return main;
+        }
+
+        [Fact]
+        public void SaveData_InsertsDeviceValuesIntoTheNewTable()
+        {
+            global::IT9000.IT9000 main = SaveTwoRows("Table1");
+            Assert.True(GlobalVariable.isTableExists("Table1"));
+            System.Data.DataTable dt = new System.Data.DataTable();
+            using (Mono.Data.Sqlite.SqliteConnection cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(FsTempDir, "SaveDb.mdb")))
+            {
+                new Mono.Data.Sqlite.SqliteDataAdapter("select * from Table1", cn).Fill(dt);
+            }
+            Assert.Equal(new[] { "Id", "PV9100_1_1__U", "PV9100_1_1__I", "SaveTime" }, dt.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName).ToArray());
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal(2L, Convert.ToInt64(dt.Rows[1]["Id"]));
+            Assert.Equal(1.5, Convert.ToDouble(dt.Rows[0]["PV9100_1_1__U"], System.Globalization.CultureInfo.InvariantCulture));
+            main.Dispose();
+        }
+
+        [Fact]
+        public void QueryData_ListsShowsExportsCsvAndDeletesTable()
+        {
+            global::IT9000.IT9000 main = SaveTwoRows("Table1");
+            frmQueryData frm = new frmQueryData(main);
+            frm.Show();
+            ListBox lst = Field<ListBox>(frm, "lstTableName");
+            Assert.Equal(new object[] { "Table1" }, lst.Items.Cast<object>().ToArray());
+
+            lst.SelectedIndex = 0;
+            DataGridView dgv = Field<DataGridView>(frm, "dataGridView1");
+            Assert.Equal(2, dgv.Rows.Count);
+
+            string sCsv = Path.Combine(FsTempDir, "t.csv");
+            Call(frm, "ExportCSV", dgv, sCsv);
+            string[] lLines = File.ReadAllLines(sCsv);
+            Assert.Equal(3, lLines.Length);
+            Assert.Equal("PV9100_1_1__U,PV9100_1_1__I,SaveTime", lLines[0]);
+            Assert.StartsWith("1.5,2.25,", lLines[1]);
+
+            GlobalVariable.DetelteTableName("Table1");
+            Assert.False(GlobalVariable.isTableExists("Table1"));
+            frm.Close();
+            main.Dispose();
+        }
+    }
+}
