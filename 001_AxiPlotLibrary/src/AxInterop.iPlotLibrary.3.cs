@@ -1,5 +1,6 @@
 namespace AxiPlotLibrary
 {
+	using iPlotLibrary = AxiPlotLibrary; // these events carry the wrapper's own (sender, e) delegates, not the interop's
 	public partial class AxiPlotX : System.Windows.Forms.AxHost
 	{
 		#region Events

@@ -8,9 +8,9 @@ namespace AxiPlotLibrary {
         public event IiXYPlotXEvents_OnLostFocusXAxisEventHandler OnLostFocusXAxis {
             add {
                 IiXYPlotXEvents_OnLostFocusXAxisEventHandler tmpEvent = this.gv;
-                IiXYPlotXEvents_OnLostFocusXAxisEventHandler eventDelegate;
+                IiXYPlotXEvents_OnLostFocusXAxisEventHandler eventDelegate, eventCopy;
                 do {
-                    IiXYPlotXEvents_OnLostFocusXAxisEventHandler eventCopy = tmpEvent;
+                    eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusXAxisEventHandler)(Delegate.Combine(eventCopy, value)));
                     tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusXAxisEventHandler>(ref this.gv, eventDelegate, eventCopy);
                 }
@@ -18,9 +18,9 @@ namespace AxiPlotLibrary {
             }
             remove {
                 IiXYPlotXEvents_OnLostFocusXAxisEventHandler tmpEvent = this.gv;
-                IiXYPlotXEvents_OnLostFocusXAxisEventHandler eventDelegate;
+                IiXYPlotXEvents_OnLostFocusXAxisEventHandler eventDelegate, eventCopy;
                 do {
-                    IiXYPlotXEvents_OnLostFocusXAxisEventHandler eventCopy = tmpEvent;
+                    eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusXAxisEventHandler)(Delegate.Remove(eventCopy, value)));
                     tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusXAxisEventHandler>(ref this.gv, eventDelegate, eventCopy);
                 }
@@ -30,9 +30,9 @@ namespace AxiPlotLibrary {
         public event IiXYPlotXEvents_OnLostFocusYAxisEventHandler OnLostFocusYAxis {
             add {
                 IiXYPlotXEvents_OnLostFocusYAxisEventHandler tmpEvent = this.gw;
-                IiXYPlotXEvents_OnLostFocusYAxisEventHandler eventDelegate;
+                IiXYPlotXEvents_OnLostFocusYAxisEventHandler eventDelegate, eventCopy;
                 do {
-                    IiXYPlotXEvents_OnLostFocusYAxisEventHandler eventCopy = tmpEvent;
+                    eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusYAxisEventHandler)(Delegate.Combine(eventCopy, value)));
                     tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusYAxisEventHandler>(ref this.gw, eventDelegate, eventCopy);
                 }
@@ -40,9 +40,9 @@ namespace AxiPlotLibrary {
             }
             remove {
                 IiXYPlotXEvents_OnLostFocusYAxisEventHandler tmpEvent = this.gw;
-                IiXYPlotXEvents_OnLostFocusYAxisEventHandler eventDelegate;
+                IiXYPlotXEvents_OnLostFocusYAxisEventHandler eventDelegate, eventCopy;
                 do {
-                    IiXYPlotXEvents_OnLostFocusYAxisEventHandler eventCopy = tmpEvent;
+                    eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusYAxisEventHandler)(Delegate.Remove(eventCopy, value)));
                     tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusYAxisEventHandler>(ref this.gw, eventDelegate, eventCopy);
                 }
@@ -53,9 +53,9 @@ namespace AxiPlotLibrary {
         public event IiXYPlotXEvents_OnLostFocusDataCursorEventHandler OnLostFocusDataCursor {
             add {
                 IiXYPlotXEvents_OnLostFocusDataCursorEventHandler tmpEvent = this.gx;
-                IiXYPlotXEvents_OnLostFocusDataCursorEventHandler eventDelegate;
+                IiXYPlotXEvents_OnLostFocusDataCursorEventHandler eventDelegate, eventCopy;
                 do {
-                    IiXYPlotXEvents_OnLostFocusDataCursorEventHandler eventCopy = tmpEvent;
+                    eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusDataCursorEventHandler)(Delegate.Combine(eventCopy, value)));
                     tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusDataCursorEventHandler>(ref this.gx, eventDelegate, eventCopy);
                 }
@@ -63,9 +63,9 @@ namespace AxiPlotLibrary {
             }
             remove {
                 IiXYPlotXEvents_OnLostFocusDataCursorEventHandler tmpEvent = this.gx;
-                IiXYPlotXEvents_OnLostFocusDataCursorEventHandler eventDelegate;
+                IiXYPlotXEvents_OnLostFocusDataCursorEventHandler eventDelegate, eventCopy;
                 do {
-                    IiXYPlotXEvents_OnLostFocusDataCursorEventHandler eventCopy = tmpEvent;
+                    eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusDataCursorEventHandler)(Delegate.Remove(eventCopy, value)));
                     tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusDataCursorEventHandler>(ref this.gx, eventDelegate, eventCopy);
                 }
@@ -76,9 +76,9 @@ namespace AxiPlotLibrary {
         public event IiXYPlotXEvents_OnLostFocusDataViewEventHandler OnLostFocusDataView {
             add {
                 IiXYPlotXEvents_OnLostFocusDataViewEventHandler tmpEvent = this.gy;
-                IiXYPlotXEvents_OnLostFocusDataViewEventHandler eventDelegate;
+                IiXYPlotXEvents_OnLostFocusDataViewEventHandler eventDelegate, eventCopy;
                 do {
-                    IiXYPlotXEvents_OnLostFocusDataViewEventHandler eventCopy = tmpEvent;
+                    eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusDataViewEventHandler)(Delegate.Combine(eventCopy, value)));
                     tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusDataViewEventHandler>(ref this.gy, eventDelegate, eventCopy);
                 }
@@ -86,9 +86,9 @@ namespace AxiPlotLibrary {
             }
             remove {
                 IiXYPlotXEvents_OnLostFocusDataViewEventHandler tmpEvent = this.gy;
-                IiXYPlotXEvents_OnLostFocusDataViewEventHandler eventDelegate;
+                IiXYPlotXEvents_OnLostFocusDataViewEventHandler eventDelegate, eventCopy;
                 do {
-                    IiXYPlotXEvents_OnLostFocusDataViewEventHandler eventCopy = tmpEvent;
+                    eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusDataViewEventHandler)(Delegate.Remove(eventCopy, value)));
                     tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusDataViewEventHandler>(ref this.gy, eventDelegate, eventCopy);
                 }
@@ -99,9 +99,9 @@ namespace AxiPlotLibrary {
         public event IiXYPlotXEvents_OnLostFocusLegendEventHandler OnLostFocusLegend {
             add {
                 IiXYPlotXEvents_OnLostFocusLegendEventHandler tmpEvent = this.gz;
-                IiXYPlotXEvents_OnLostFocusLegendEventHandler eventDelegate;
+                IiXYPlotXEvents_OnLostFocusLegendEventHandler eventDelegate, eventCopy;
                 do {
-                    IiXYPlotXEvents_OnLostFocusLegendEventHandler eventCopy = tmpEvent;
+                    eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusLegendEventHandler)(Delegate.Combine(eventCopy, value)));
                     tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusLegendEventHandler>(ref this.gz, eventDelegate, eventCopy);
                 }
@@ -109,9 +109,9 @@ namespace AxiPlotLibrary {
             }
             remove {
                 IiXYPlotXEvents_OnLostFocusLegendEventHandler tmpEvent = this.gz;
-                IiXYPlotXEvents_OnLostFocusLegendEventHandler eventDelegate;
+                IiXYPlotXEvents_OnLostFocusLegendEventHandler eventDelegate, eventCopy;
                 do {
-                    IiXYPlotXEvents_OnLostFocusLegendEventHandler eventCopy = tmpEvent;
+                    eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusLegendEventHandler)(Delegate.Remove(eventCopy, value)));
                     tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusLegendEventHandler>(ref this.gz, eventDelegate, eventCopy);
                 }

@@ -5,22 +5,11 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Resources;
 
-using IteDC20ClassLibrary;
-using NHarmonicLibrary;
-using IT9000Interface;
-using MeterScopeLibrary;
-using TemperatureController;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.DotNetBar.Schedule;
 using DevComponents.DotNetBar;
-using DevComponents.AdvTree;
 using ZedGraph;
 using AxisAnalogLibrary;
 using AxisDigitalLibrary;
-using ExLabel;
 using Math = System.Math;
-using IntValidate = MeterScopeLibrary.IntValidateChecking;
 
 namespace IT9121
 {

@@ -4,20 +4,10 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Resources;
-using IT9000Interface;
-using IteDC20ClassLibrary;
-using NHarmonicLibrary;
-using MeterScopeLibrary;
-using TemperatureController;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.DotNetBar.Schedule;
 using DevComponents.DotNetBar;
-using DevComponents.AdvTree;
 using ZedGraph;
 using AxisAnalogLibrary;
 using AxisDigitalLibrary;
-using ExLabel;
 
 namespace IT9121
 {

@@ -3,12 +3,6 @@ namespace IT9121
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
     using IT9000;
-    using IT9000.Controls;
-    using IT9000.SCPI;
-    using IT9000.SCPI.Command;
-    using IT9000.SCPI.Status;
-    using IT9000.SCPICP;
-    using IT9000.Utility;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -2986,6 +2980,8 @@ namespace IT9121
 
         }
 
+        // Duplicate of the field declarations in IT9121Form.cs (the fuller copy): kept out of the build.
+#if DUPLICATE_DECLARATIONS
         private ExpandablePanel panHarmonicsList;
 
         private CustomControl.ctlMeterCell mcIntegQ;
@@ -3327,5 +3323,6 @@ namespace IT9121
         private SuperTabItem superTabItemHarmonic;
 
         private SuperTabControl tabControlMain;
+#endif
     }
 }

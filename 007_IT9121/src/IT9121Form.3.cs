@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using IT9121PowerLib;
 using System.Threading;
 
 namespace IT9121

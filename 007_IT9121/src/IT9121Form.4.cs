@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Collections.Generic;
 using System.Threading;
-using System.ServiceProcess;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
@@ -12,27 +11,20 @@ using System.Data;
 using IT9000;
 using System.Data.Odbc;
 using System.Data.SqlTypes;
-using IteDevControlClassLibrary;
-using ITMeasureControlClassLibrary;
-using publicFileDataControlClassLibrary;
 using System.Data.SqlClient;
 using System.Resources;
-using com.inova.framework.communication;
 using System.Data.OleDb;
 using System.Data.Sql;
 using System.Diagnostics.Contracts;
 using CustomControl;
-using System.Web.SessionState;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Charts;
-using AxiVirtualCardLibrary;
-using AxVirtualCardLibrary;
-using MFormControl;
 
 namespace IT9121
 {
     public partial class IT9121Form : System.Windows.Forms.Form
     {
+        // 以下与 IT9121Form.cs / IT9121Form.8.cs 重复的声明不参与编译(保留较完整的一份)
+#if DUPLICATE_DECLARATIONS
         const int DELAY_TIME = 10;
         const int WM_SETREDRAW = 0x000B;
         private DevComponents.DotNetBar.ButtonItem btnStart;
@@ -60,16 +52,21 @@ namespace IT9121
         private System.Windows.Forms.DataGridViewTextBoxColumn PF;
         private int FiHardwareAddr;
         private Thread FReadIntegDataThread;//INT Thread
+#endif
         private MeterDataField FMeterData = new MeterDataField();//计量数据
+#if DUPLICATE_DECLARATIONS
         private byte FiRunType;
+#endif
         /// <summary>
         /// 显示语言内容列表
         /// </summary>
         private Dictionary<string, string> FlanguageList = new Dictionary<string, string>();
+#if DUPLICATE_DECLARATIONS
         private double FfCurrentARange;
         private double FfExtVoltageRange;
         public DeviceSettingProperty FcDeviceSettingProperty;
         private string FsDecimalPoint;
+#endif
 
         /// <summary>
         /// 显示电表值电流数据

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Threading;
 using DevComponents.DotNetBar;
 using ZedGraph;
-using Interop.iPlotLibrary;
 using DevComponents.DotNetBar.Controls;
 
 

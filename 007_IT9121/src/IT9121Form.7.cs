@@ -8,11 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using DevComponents.DotNetBar;
-using ISOPlotLibrary;
 using IT9000;
-using UI_IntegParameter;
-using UI_MeterParameter;
-using UI_Scope;
 using ZedGraph;
 using IT9121.Properties;
 

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using DevComponents.Editors;
-using IT9000_DLL;
 using System.Threading;
 using ZedGraph;
 using iPlotLibrary;

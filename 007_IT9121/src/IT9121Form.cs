@@ -20,7 +20,6 @@ using DevComponents.DotNetBar;
 using System.Windows.Forms.DataVisualization.Charting;
 using CustomControl;
 
-using IT9100;
 using IT9121;
 
 namespace IT9121
@@ -283,7 +282,9 @@ namespace IT9121
         /// Reference fields with no initializer, so each is null until set. Any code that reads
         /// them before that would throw NullReferenceException.
         /// </summary>
+#if DUPLICATE_DECLARATIONS
         MeterDataField FMeterData;
+#endif
         IntegProperty FcIntegProperty;
         WaveProperty FcWaveProperty;
         /// <summary>
@@ -305,7 +306,9 @@ namespace IT9121
         /// Maps strings to strings. Adding a key that is already present with Add throws
         /// ArgumentException, while the indexer overwrites the existing entry.
         /// </summary>
+#if DUPLICATE_DECLARATIONS
         Dictionary<string, string> FlanguageList;
+#endif
 
         /// <summary>
         /// Holds ctlMeterCell references. It is null until created, and the same cell can appear in

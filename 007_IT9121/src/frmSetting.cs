@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using IT9121;
-using IT9020.DataAccess;
 using System.Collections.Generic;
 
 namespace IT9121

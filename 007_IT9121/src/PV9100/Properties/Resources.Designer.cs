@@ -1,4 +1,4 @@
-namespace PV9100.Properties {
+namespace IT9121.Properties {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
