@@ -57,6 +57,15 @@ namespace AxiPlotLibrary
                 base.WndProc(ref m);
                 return;
             }
+            // the stand-in OCX sinks no events: a mouse button on the plain window goes to the OCX's
+            // OnMouseDown event through the event multicaster (1 = left, 2 = right, 4 = middle, as the OCX counts)
+            if (m.Msg == 0x201 || m.Msg == 0x204 || m.Msg == 0x207)
+            {
+                short iButton = (short)(m.Msg == 0x204 ? 2 : m.Msg == 0x207 ? 4 : 1);
+                short iShift = (short)((int)(Control.ModifierKeys & Keys.Modifiers) >> 16);
+                int iLParam = m.LParam.ToInt32();
+                new AxiPlotXEventMulticaster(this).OnMouseDown(iButton, iShift, (short)(iLParam & 0xFFFF), (short)(iLParam >> 16));
+            }
             ControlCall(ref FControlWndProc, "WndProc", typeof(Message).MakeByRefType())(this, ref m);
         }
 
