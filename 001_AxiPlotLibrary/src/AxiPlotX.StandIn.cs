@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace AxiPlotLibrary
 {
-    public partial class AxiPlotX : System.Windows.Forms.AxHost
+    public partial class AxiPlotX : System.Windows.Forms.AxHost, System.ComponentModel.ISupportInitialize
     {
         private static readonly bool FbOnWindows = Environment.OSVersion.Platform == PlatformID.Win32NT;
         private static Action<Control> FControlCreateHandle;
@@ -31,13 +31,29 @@ namespace AxiPlotLibrary
                 base.CreateHandle();
                 return;
             }
+            AttachStandInOcx();
+            // the plot area shows as a plain white rectangle
+            BackColor = System.Drawing.Color.White;
+            ControlCall(ref FControlCreateHandle, "CreateHandle")(this);
+        }
+
+        // on Windows the OCX exists once the designer's EndInit has run, even on a hidden tab page:
+        // off Windows the stand-in is attached there too
+        void System.ComponentModel.ISupportInitialize.EndInit()
+        {
+            EndInit();
+            if (!FbOnWindows)
+            {
+                AttachStandInOcx();
+            }
+        }
+
+        private void AttachStandInOcx()
+        {
             if (ocx == null)
             {
                 ocx = (iPlotLibrary.IiPlotX)iocomp.StandIn.StandInOcx.Create(typeof(iPlotLibrary.IiPlotX));
             }
-            // the plot area shows as a plain white rectangle
-            BackColor = System.Drawing.Color.White;
-            ControlCall(ref FControlCreateHandle, "CreateHandle")(this);
         }
 
         protected override void OnHandleCreated(EventArgs e)

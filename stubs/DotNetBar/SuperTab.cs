@@ -176,7 +176,7 @@ namespace DevComponents.DotNetBar
         }
 
         /// <summary>
-        /// 选中的标签被移除或隐藏时，改选第一个可见的标签
+        /// 选中的标签被移除或隐藏时，或要选的序号超出标签数时，改选第一个可见的标签
         /// </summary>
         private void CheckSelection()
         {
@@ -185,12 +185,11 @@ namespace DevComponents.DotNetBar
                 FSelectedTab = null;
                 FiPendingIndex = -1;
             }
-            if (FSelectedTab == null && FiPendingIndex >= 0)
+            if (FiPendingIndex >= 0 && FiPendingIndex < FTabs.Count)
             {
-                if (FiPendingIndex < FTabs.Count)
-                    FSelectedTab = FTabs[FiPendingIndex] as SuperTabItem;
+                FSelectedTab = FTabs[FiPendingIndex] as SuperTabItem;
             }
-            else if (FSelectedTab == null)
+            if (FSelectedTab == null)
             {
                 foreach (BaseItem item in FTabs)
                 {
