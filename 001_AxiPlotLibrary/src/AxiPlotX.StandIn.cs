@@ -82,6 +82,11 @@ namespace AxiPlotLibrary
                 int iLParam = m.LParam.ToInt32();
                 new AxiPlotXEventMulticaster(this).OnMouseDown(iButton, iShift, (short)(iLParam & 0xFFFF), (short)(iLParam >> 16));
             }
+            // the OCX keeps the right button for itself: no context menu of the plain window besides the OCX's event
+            if (m.Msg == 0x205 || m.Msg == 0x7B)
+            {
+                return;
+            }
             ControlCall(ref FControlWndProc, "WndProc", typeof(Message).MakeByRefType())(this, ref m);
         }
 

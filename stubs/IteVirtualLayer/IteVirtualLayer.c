@@ -801,7 +801,7 @@ static void HarmonicReply(Meter *m, const char *sHeader, const char *sParam, cha
     }
 }
 
-/* 波形：300 点，10 格，每格 WAVE:TRIG:DIVT 秒，触发点在中间，延时 WAVE:TRIG:DEL:TIME */
+/* 波形：300 点，12 格（插件的示波屏左右各 6 格），每格 WAVE:TRIG:DIVT 秒，触发点在中间，延时 WAVE:TRIG:DEL:TIME */
 static void WaveReply(Meter *m, int bCurrent, char *sOut, size_t iCap)
 {
     Source src;
@@ -813,7 +813,7 @@ static void WaveReply(Meter *m, int bCurrent, char *sOut, size_t iCap)
     ReadSource(m->iAddr, &src);
     if (fDiv <= 0)
         fDiv = 0.005;
-    dt = fDiv * 10 / WAVE_POINTS;
+    dt = fDiv * 12 / WAVE_POINTS;
     /* 以电流触发时，把电流基波的过零点放到触发点 */
     if (strcasecmp(GetValue(m, "WAVE:TRIG:SOUR"), "CURR") == 0 && src.fFreq > 0)
         t0 = src.fPhase / 360 / src.fFreq;
