@@ -9,6 +9,9 @@ using IT9000.窗体;
 using IT9000InterfaceDll;
 using Xunit;
 
+//各测试共用 out/Config 下的文件和 WinForms 消息循环，不并行运行
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace IT9000.Tests
 {
     //主机（IT9000）的作业测试：语言、硬件配置、串并同步规则、输入框、数据保存/查询
@@ -107,6 +110,46 @@ namespace IT9000.Tests
             }
             GlobalVariable.g_MachineModelConfigInformationList.Add(cmm);
             return cmm;
+        }
+
+        //启动程序：读 HardwareConfig.xml，写 BaseConfig.ini，向虚拟层要设备列表并填设备树
+        [Fact]
+        public void Program_StartsAndWritesTheConfiguredDevicesToBaseConfig()
+        {
+            string sConfigDir = Path.Combine(FsOutDir, "Config");
+            string[] lFiles = { "HardwareConfig.xml", "BaseConfig.ini" };
+            Dictionary<string, string> lOld = lFiles.Where(f => File.Exists(Path.Combine(sConfigDir, f))).ToDictionary(f => f, f => File.ReadAllText(Path.Combine(sConfigDir, f)));
+            AddModelWithTwoDevices(false);
+            new XmlHardwareConfig(Path.Combine(sConfigDir, "HardwareConfig.xml")).SaveHardwareConfigFile();
+            File.Delete(Path.Combine(sConfigDir, "BaseConfig.ini"));
+            System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(FsOutDir, "IT9000.exe") + "\"");
+            psi.UseShellExecute = false;
+            psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            System.Diagnostics.Process pr = System.Diagnostics.Process.Start(psi);
+            try
+            {
+                string sIni = "";
+                for (int i = 0; i < 100 && !sIni.Contains("PV9100_2@2"); i++)
+                {
+                    System.Threading.Thread.Sleep(200);
+                    sIni = File.Exists(Path.Combine(sConfigDir, "BaseConfig.ini")) ? File.ReadAllText(Path.Combine(sConfigDir, "BaseConfig.ini")) : "";
+                }
+                Assert.Contains("PV9100_1@1", sIni);
+                Assert.Contains("PV9100_2@2", sIni);
+                Assert.False(pr.HasExited);
+            }
+            finally
+            {
+                if (!pr.HasExited)
+                    pr.Kill();
+                pr.WaitForExit();
+                foreach (string f in lFiles)
+                {
+                    File.Delete(Path.Combine(sConfigDir, f));
+                    if (lOld.ContainsKey(f))
+                        File.WriteAllText(Path.Combine(sConfigDir, f), lOld[f]);
+                }
+            }
         }
 
         [Fact]
