@@ -13,6 +13,7 @@
 #include <locale.h>
 #include <dlfcn.h>
 #include <pthread.h>
+#include "../IniText.h"
 
 #define MAX_DEVICE      255
 #define MAX_SETTING     128
@@ -98,39 +99,6 @@ static void GetLibDir(char *sDir, size_t iSize)
         *p = 0;
     else
         strcpy(sDir, ".");
-}
-
-static char *TrimSpace(char *s)
-{
-    char *e;
-    while (*s != 0 && isspace((unsigned char)*s))
-        s++;
-    e = s + strlen(s);
-    while (e > s && isspace((unsigned char)e[-1]))
-        *--e = 0;
-    return s;
-}
-
-static char *ReadWholeFile(const char *sFile)
-{
-    FILE *fp = fopen(sFile, "rb");
-    char *pBuf;
-    long iLen;
-    if (fp == NULL)
-        return NULL;
-    fseek(fp, 0, SEEK_END);
-    iLen = ftell(fp);
-    fseek(fp, 0, SEEK_SET);
-    pBuf = (char *)malloc(iLen + 1);
-    if (pBuf == NULL)
-    {
-        fclose(fp);
-        return NULL;
-    }
-    iLen = (long)fread(pBuf, 1, iLen, fp);
-    pBuf[iLen] = 0;
-    fclose(fp);
-    return pBuf;
 }
 
 /* 在 INI 文本中查找 [sSection] 下的 sKey，找到时把值拷进 sOut 返回 1 */
@@ -634,6 +602,21 @@ static void ClearInteg(Meter *m)
 
 /* ---------- 测量回应 ---------- */
 
+/* FETC? 中一路（电压或电流）的 10 个字段：rms,mn,rmn,dc,ac,pk+,pk-,pp,cf,频率 */
+static void FetchChannel(double *arValue, double fRms, const WaveStat *ws, double fFreq)
+{
+    arValue[0] = fRms;
+    arValue[1] = ws->fAbsMean * M_PI / (2 * sqrt(2));
+    arValue[2] = ws->fAbsMean;
+    arValue[3] = ws->fMean;
+    arValue[4] = sqrt(fRms * fRms > ws->fMean * ws->fMean ? fRms * fRms - ws->fMean * ws->fMean : 0);
+    arValue[5] = ws->fMax;
+    arValue[6] = ws->fMin;
+    arValue[7] = ws->fMax - ws->fMin;
+    arValue[8] = (fRms > 0) ? fmax(fabs(ws->fMax), fabs(ws->fMin)) / fRms : 0;
+    arValue[9] = fFreq;
+}
+
 /* FETC?：Urms,Umn,Urmn,Udc,Uac,Upk+,Upk-,Upp,Ucf,Fu,Irms,Imn,Irmn,Idc,Iac,Ipk+,Ipk-,Ipp,Icf,Fi,Irush,P,Q,S,PF,相位角,Fsyn */
 static void FetchReply(Meter *m, char *sOut, size_t iCap)
 {
@@ -657,26 +640,8 @@ static void FetchReply(Meter *m, char *sOut, size_t iCap)
         fQ = -fQ;
     fPF = (fS > 0) ? fP / fS : 0;
 
-    arValue[0] = src.fU;
-    arValue[1] = wu.fAbsMean * M_PI / (2 * sqrt(2));
-    arValue[2] = wu.fAbsMean;
-    arValue[3] = wu.fMean;
-    arValue[4] = sqrt(src.fU * src.fU > wu.fMean * wu.fMean ? src.fU * src.fU - wu.fMean * wu.fMean : 0);
-    arValue[5] = wu.fMax;
-    arValue[6] = wu.fMin;
-    arValue[7] = wu.fMax - wu.fMin;
-    arValue[8] = (src.fU > 0) ? fmax(fabs(wu.fMax), fabs(wu.fMin)) / src.fU : 0;
-    arValue[9] = src.fFreq;
-    arValue[10] = src.fI;
-    arValue[11] = wi.fAbsMean * M_PI / (2 * sqrt(2));
-    arValue[12] = wi.fAbsMean;
-    arValue[13] = wi.fMean;
-    arValue[14] = sqrt(src.fI * src.fI > wi.fMean * wi.fMean ? src.fI * src.fI - wi.fMean * wi.fMean : 0);
-    arValue[15] = wi.fMax;
-    arValue[16] = wi.fMin;
-    arValue[17] = wi.fMax - wi.fMin;
-    arValue[18] = (src.fI > 0) ? fmax(fabs(wi.fMax), fabs(wi.fMin)) / src.fI : 0;
-    arValue[19] = src.fFreq;
+    FetchChannel(arValue, src.fU, &wu, src.fFreq);
+    FetchChannel(arValue + 10, src.fI, &wi, src.fFreq);
     arValue[20] = (GetNumber(m, "INR") == 1) ? fmax(fabs(wi.fMax), fabs(wi.fMin)) : 0;
     arValue[21] = fP;
     arValue[22] = fQ;

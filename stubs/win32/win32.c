@@ -8,6 +8,7 @@
 #include <ctype.h>
 #include <time.h>
 #include <stdint.h>
+#include "../IniText.h"
 
 /* ---------- kernel32: GetTickCount ---------- */
 
@@ -28,43 +29,6 @@ static void ConvertPath(const char *sPath, char *sOut, size_t iSize)
     for (i = 0; sPath[i] != 0 && i + 1 < iSize; i++)
         sOut[i] = (sPath[i] == '\\') ? '/' : sPath[i];
     sOut[i] = 0;
-}
-
-/* 去掉首尾空白（含 \r\n） */
-static char *TrimSpace(char *s)
-{
-    char *e;
-    while (*s != 0 && isspace((unsigned char)*s))
-        s++;
-    e = s + strlen(s);
-    while (e > s && isspace((unsigned char)e[-1]))
-        *--e = 0;
-    return s;
-}
-
-/* 整个文件读入内存，失败返回 NULL */
-static char *ReadWholeFile(const char *sFile, long *pLen)
-{
-    FILE *fp = fopen(sFile, "rb");
-    char *pBuf;
-    long iLen;
-    if (fp == NULL)
-        return NULL;
-    fseek(fp, 0, SEEK_END);
-    iLen = ftell(fp);
-    fseek(fp, 0, SEEK_SET);
-    pBuf = (char *)malloc(iLen + 1);
-    if (pBuf == NULL)
-    {
-        fclose(fp);
-        return NULL;
-    }
-    iLen = (long)fread(pBuf, 1, iLen, fp);
-    pBuf[iLen] = 0;
-    fclose(fp);
-    if (pLen != NULL)
-        *pLen = iLen;
-    return pBuf;
 }
 
 /* 把结果拷进调用方缓冲区，返回拷贝的字符数（不含结尾 0），截断时与 Windows 一样返回 size-1 */
@@ -93,7 +57,7 @@ uint32_t GetPrivateProfileString(const char *sSection, const char *sKey, const c
     if (sFileName == NULL || sSection == NULL || sKey == NULL)
         return CopyOut(sDef, sRet, iSize);
     ConvertPath(sFileName, sPath, sizeof(sPath));
-    pBuf = ReadWholeFile(sPath, NULL);
+    pBuf = ReadWholeFile(sPath);
     if (pBuf == NULL)
         return CopyOut(sDef, sRet, iSize);
 
@@ -148,7 +112,7 @@ long WritePrivateProfileString(const char *sSection, const char *sKey, const cha
     if (sFileName == NULL || sSection == NULL)
         return 0;
     ConvertPath(sFileName, sPath, sizeof(sPath));
-    pBuf = ReadWholeFile(sPath, NULL);
+    pBuf = ReadWholeFile(sPath);
     if (pBuf == NULL)
     {
         if (sKey == NULL || sValue == NULL)
