@@ -38,9 +38,9 @@ namespace IT9121
             string strAddValue = "";
             try
             {
-                if (iTotalLen > iMainLen + 1 + iPrec)
+                if (iTotalLen > iMainLen + 1)
                 {
-                    strAddValue = strValue.Substring(iMainLen + 1, iPrec);
+                    strAddValue = strValue.Substring(iMainLen + 1, Math.Min(iPrec, iTotalLen - iMainLen - 1));
                 }
                 else
                 {

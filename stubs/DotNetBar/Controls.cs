@@ -18,6 +18,26 @@ namespace DevComponents.DotNetBar
     public class Office2007Form : Form
     {
         public bool EnableGlass { get; set; }
+
+        /// <summary>
+        /// Mono 不为 AutoSize 的窗体在变大（最大化）时布局停靠的子控件，内容停在设计大小；
+        /// 窗体本就按设计大小打开、随窗口管理器变大，这里不取 AutoSize
+        /// </summary>
+        public override bool AutoSize
+        {
+            get { return false; }
+            set { }
+        }
+
+        /// <summary>
+        /// 未被调用者释放的窗体由终结器以 disposing = false 释放：Mono 的 Form.Dispose(false) 在终结器线程上
+        /// 改动 Owner 与布局，字体已先被终结时 GDI+ 抛出而结束进程。终结时不碰界面，与 .NET 的窗体一样
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                base.Dispose(disposing);
+        }
     }
 }
 

@@ -257,6 +257,17 @@ namespace IT9000.Tests
             main.Dispose();
         }
 
+        //主窗体变大（窗口管理器最大化）时，停靠的工具栏随客户区变宽
+        [Fact]
+        public void MainWindow_GrownPastDesignSize_DockedBarFillsTheClientWidth()
+        {
+            global::IT9000.IT9000 main = NewMain();
+            main.Size = new System.Drawing.Size(1800, 1000);
+            main.PerformLayout();
+            Assert.Equal(main.ClientSize.Width, Field<Control>(main, "bar1").Width);
+            main.Dispose();
+        }
+
         [Fact]
         public void InputBox_RefusesAnEmptyTableName()
         {

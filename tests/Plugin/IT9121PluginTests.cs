@@ -223,11 +223,15 @@ namespace IT9000.Tests
         public void IntegrationValuesGetTheirUnits()
         {
             object oInteg = FPlugin.GetType("IT9121.GlobalVariable").GetField("IntegData").GetValue(null);
-            Set(oInteg, "WP", "0.5");
+            Set(oInteg, "WP", "0.0015");
+            Set(oInteg, "WPAV", "142.48");
             Call(FForm, "updateIntegValue");
             object mc = Get(FForm, "mcIntegWP");
             Assert.Equal("mwh", (string)Get(mc, "Units"));
-            Assert.Equal(500, (double)Get(mc, "CurrentValue"), 3);
+            Assert.Equal(1.5, (double)Get(mc, "CurrentValue"), 6);      // 少于应留位数的小数照留
+            object mcAv = Get(FForm, "mcIntegWPAV");
+            Assert.Equal("W", (string)Get(mcAv, "Units"));
+            Assert.Equal(142.48, (double)Get(mcAv, "CurrentValue"), 6); // 恰好应留位数的小数照留
         }
     }
 }
