@@ -17,6 +17,8 @@ namespace DevComponents.DotNetBar
     /// </summary>
     public class Office2007Form : Form
     {
+        private readonly int FiUiThreadId = System.Threading.Thread.CurrentThread.ManagedThreadId;
+
         public bool EnableGlass { get; set; }
 
         /// <summary>
@@ -37,6 +39,16 @@ namespace DevComponents.DotNetBar
         {
             if (disposing)
                 base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Mono 的 MessageBox 是以当前窗体为 Owner 的托管窗体，关闭后不释放；它被终结时解除 Owner，
+        /// 在终结器线程上布局本窗体。布局只在建立本窗体的界面线程上进行
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            if (System.Threading.Thread.CurrentThread.ManagedThreadId == FiUiThreadId)
+                base.OnLayout(levent);
         }
     }
 }
