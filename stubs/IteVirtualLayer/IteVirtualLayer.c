@@ -20,6 +20,7 @@
 #define SMALL_REPLY     255     /* 插件一般用 255 字节的缓冲区 */
 #define LARGE_REPLY     4096    /* 谐波和波形数据用 4096 字节的缓冲区 */
 #define WAVE_POINTS     300     /* 插件每次画 300 个点 */
+#define REPLY_MS        20      /* 仪器回答一次查询的时间（毫秒）：插件的读数循环不停顿，靠它定节奏 */
 
 #ifndef M_PI
 #define M_PI 3.14159265358979323846
@@ -1026,12 +1027,16 @@ int IteDC_WriteCmd(int iAddr, const char *sCmd)
 
 int IteDC_ReadCmd(int iAddr, const char *sCmd, char *sResult)
 {
-    locale_t old = EnterC();
+    struct timespec tsReply = { 0, REPLY_MS * 1000000L };
+    locale_t old;
     char sHeader[128], sParam[256];
     char *sReply;
-    Meter *m = GetMeter(iAddr);
+    Meter *m;
     int iRet = 0;
     size_t iCap = SMALL_REPLY;
+    nanosleep(&tsReply, NULL);
+    old = EnterC();
+    m = GetMeter(iAddr);
     if (m != NULL && sCmd != NULL && ParseCommand(sCmd, sHeader, sizeof(sHeader), sParam, sizeof(sParam)))
     {
         /* 缓冲区大小随命令而定，与插件分配的一致 */
