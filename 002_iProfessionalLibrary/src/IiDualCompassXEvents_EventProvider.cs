@@ -834,11 +834,44 @@ namespace iProfessionalLibrary
         }
 
         /// <summary>
-        /// Advised helpers and the connection point are released only through the remove_ methods;
-        /// this method calls only GC.SuppressFinalize.
+        /// Unadvises every helper still in the list, releases the connection point and returns the
+        /// provider to its freshly constructed state, then calls GC.SuppressFinalize. A failing
+        /// Unadvise or release is ignored, as in the other providers' Cleanup.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    try
+                    {
+                        if (this.m_aEventSinkHelpers != null)
+                        {
+                            int count = this.m_aEventSinkHelpers.Count;
+                            for (int i = 0; i < count; i++)
+                            {
+                                IiDualCompassXEvents_SinkHelper helper = (IiDualCompassXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                        this.m_ConnectionPoint = null;
+                        this.m_aEventSinkHelpers = null;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
