@@ -20,6 +20,7 @@ namespace IT9000
         public Dictionary<string,string> FlanguageList = null;		/* 指示UI界面文字语言*/
         private string FsUILanugage;				/* 窗体语言*/
         private System.Threading.Timer FSaveDataThread = null;		/* 保存数据线程*/
+        private readonly object FSaveDataLock = new object();
 
         [DllImport("kernel32.dll")]
         private static extern UInt32 GetTickCount();
@@ -1041,7 +1042,7 @@ namespace IT9000
                     }
 
                 }
-                else
+                else if (FlanguageList != null)
                 {
                     switch (cv.bCanUse)
                     {
@@ -1195,13 +1196,16 @@ namespace IT9000
             this.btnSaveData.ImageIndex = 5;
             this.btnDataFieldSetting.Enabled = true;
             this.btnQueryData.Enabled = true;
-            if (FSaveDataThread != null)
+            lock (FSaveDataLock)
             {
-                FSaveDataThread.Dispose();
-                FSaveDataThread = null;
+                if (FSaveDataThread != null)
+                {
+                    FSaveDataThread.Dispose();
+                    FSaveDataThread = null;
+                }
+                if (GlobalVariable.g_cnDatabaseLink.State == System.Data.ConnectionState.Open)
+                    GlobalVariable.g_cnDatabaseLink.Close();
             }
-            if (GlobalVariable.g_cnDatabaseLink.State == System.Data.ConnectionState.Open)
-                GlobalVariable.g_cnDatabaseLink.Close();
         }
 
         private object GetIT9000DataInterfaceFromDeviceAlias(string sAlias)
@@ -1229,7 +1233,8 @@ namespace IT9000
             sSeparator = System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
             try
             {
-                foreach (CDeviceInstanceData dev in GlobalVariable.g_DeviceInstanceList)
+                CDeviceInstanceData[] devList = this.InvokeRequired ? (CDeviceInstanceData[])this.Invoke(new DelegateGetDeviceList(this.GetDeviceListCopy)) : GetDeviceListCopy();
+                foreach (CDeviceInstanceData dev in devList)
                 {
                     try
                     {
@@ -1277,6 +1282,11 @@ namespace IT9000
         }
 
         private delegate void DelegateStopDataSave();
+        private delegate CDeviceInstanceData[] DelegateGetDeviceList();
+        private CDeviceInstanceData[] GetDeviceListCopy()
+        {
+            return GlobalVariable.g_DeviceInstanceList.ToArray();
+        }
         private void SaveDataThread(object obj)
         {
             if (GlobalVariable.g_sSaveDataTableName == "")
@@ -1297,8 +1307,11 @@ namespace IT9000
             {
                 string strExpression = "INSERT INTO [" + GlobalVariable.g_sSaveDataTableName +
                             "](" + GlobalVariable.g_sInsertTableFieldName + ") VALUES(" + strSaveDataValue + ")";
-                OleDbCommand objCommand = new OleDbCommand(strExpression, GlobalVariable.g_cnDatabaseLink);
-                objCommand.ExecuteNonQuery();
+                lock (FSaveDataLock)
+                {
+                    using (OleDbCommand objCommand = new OleDbCommand(strExpression, GlobalVariable.g_cnDatabaseLink))
+                        objCommand.ExecuteNonQuery();
+                }
             }
             catch (Exception e)
             {
@@ -1349,43 +1362,45 @@ namespace IT9000
                         System.Windows.Forms.MessageBox.Show("Save Table Has not Select FieldName");
                     return false;
                 }
-                frmInputBox inputb = new frmInputBox(FlanguageList);
-                inputb.edtTableName.Text = "Table" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss");
-                if (inputb.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                using (frmInputBox inputb = new frmInputBox(FlanguageList))
                 {
-                    if (inputb.edtTableName.Text == "" || inputb.edtTableName.Text.IndexOf(']') >= 0)
-                        return false;
-                    GlobalVariable.g_sSaveDataTableName = inputb.edtTableName.Text;
-                    GlobalVariable.g_sInsertTableFieldName = sInserTableFeild;
-                    if (GlobalVariable.isTableExists(GlobalVariable.g_sSaveDataTableName))
+                    inputb.edtTableName.Text = "Table" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss");
+                    if (inputb.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
-                        if (FlanguageList != null)
+                        if (inputb.edtTableName.Text == "" || inputb.edtTableName.Text.IndexOf(']') >= 0)
+                            return false;
+                        GlobalVariable.g_sSaveDataTableName = inputb.edtTableName.Text;
+                        GlobalVariable.g_sInsertTableFieldName = sInserTableFeild;
+                        if (GlobalVariable.isTableExists(GlobalVariable.g_sSaveDataTableName))
                         {
-                            if (System.Windows.Forms.MessageBox.Show(FlanguageList["tablealreadyexists"],
-                            FlanguageList["Overwritten"], MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                            if (FlanguageList != null)
                             {
-                                GlobalVariable.DetelteTableName(GlobalVariable.g_sSaveDataTableName);
-                                return GlobalVariable.CreateTable(GlobalVariable.g_sSaveDataTableName, strTableFiled);
+                                if (System.Windows.Forms.MessageBox.Show(FlanguageList["tablealreadyexists"],
+                                FlanguageList["Overwritten"], MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                                {
+                                    GlobalVariable.DetelteTableName(GlobalVariable.g_sSaveDataTableName);
+                                    return GlobalVariable.CreateTable(GlobalVariable.g_sSaveDataTableName, strTableFiled);
+                                }
+                            }
+                            else
+                            {
+                                if (System.Windows.Forms.MessageBox.Show("table already exists,overwritten?",
+                                "overwritten", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                                {
+                                    GlobalVariable.DetelteTableName(GlobalVariable.g_sSaveDataTableName);
+                                    return GlobalVariable.CreateTable(GlobalVariable.g_sSaveDataTableName, strTableFiled);
+                                }
                             }
                         }
                         else
                         {
-                            if (System.Windows.Forms.MessageBox.Show("table already exists,overwritten?",
-                            "overwritten", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                            {
-                                GlobalVariable.DetelteTableName(GlobalVariable.g_sSaveDataTableName);
-                                return GlobalVariable.CreateTable(GlobalVariable.g_sSaveDataTableName, strTableFiled);
-                            }
+                            return GlobalVariable.CreateTable(GlobalVariable.g_sSaveDataTableName, strTableFiled);
                         }
                     }
                     else
                     {
-                        return GlobalVariable.CreateTable(GlobalVariable.g_sSaveDataTableName, strTableFiled);
+                        return false;
                     }
-                }
-                else
-                {
-                    return false;
                 }
             }
             catch (Exception ex)
@@ -1442,8 +1457,16 @@ namespace IT9000
             xmlHardwareConfig.SaveHardwareConfigFile();
             try
             {
-                GlobalVariable.g_cnDatabaseLink.Close();
-                GlobalVariable.g_cnDatabaseLink = null;
+                lock (FSaveDataLock)
+                {
+                    if (FSaveDataThread != null)
+                    {
+                        FSaveDataThread.Dispose();
+                        FSaveDataThread = null;
+                    }
+                    GlobalVariable.g_cnDatabaseLink.Close();
+                    GlobalVariable.g_cnDatabaseLink = null;
+                }
             }
             catch
             {
@@ -1512,8 +1535,11 @@ namespace IT9000
                 else
                     StopDataSave();
             }
-            catch
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+                if (FSaveDataThread == null)
+                    StopDataSave();
             }
         }
 

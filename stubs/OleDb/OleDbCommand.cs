@@ -5,7 +5,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public class OleDbCommand
+    public class OleDbCommand : IDisposable
     {
         private string FsCommandText;
         private OleDbConnection FConnection;
@@ -39,6 +39,11 @@ namespace System.Data.OleDb
         {
             SqliteCommand cmd = CreateSqliteCommand();
             return new OleDbDataReader(cmd, cmd.ExecuteReader());
+        }
+
+        //每次执行都用自己的 SqliteCommand 并随即释放，这里没有要释放的东西
+        public void Dispose()
+        {
         }
     }
 }
