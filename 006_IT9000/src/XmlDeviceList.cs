@@ -168,6 +168,7 @@ namespace IT9000
                 }
 
                 System.Xml.XmlNode root = xmldoc.SelectSingleNode("Root");
+                root.RemoveAll();
                 root.AppendChild(useDevice);
                 root.AppendChild(XmlElement_Relation);
 
