@@ -30,7 +30,9 @@ namespace IT9000
             }
             catch (Exception ex)
             {
-                
+                xmldoc = new XmlDocument();
+                xmldoc.XmlResolver = null;
+                xmldoc.AppendChild(xmldoc.CreateElement("Root"));
             }
         }
 
@@ -41,6 +43,12 @@ namespace IT9000
             try
             {
                 value = 0;
+                XmlNode xmlRootNode = xmldoc.SelectSingleNode("Root");
+                for (int i = xmlRootNode.ChildNodes.Count - 1; i >= 0; i--)
+                {
+                    if (xmlRootNode.ChildNodes[i].Name == "MachineModel")
+                        xmlRootNode.RemoveChild(xmlRootNode.ChildNodes[i]);
+                }
                 //保存通用仪器驱动型号配置信息列表
                 foreach (CMachineModelConfigInformation mcInformation in GlobalVariable.g_MachineModelConfigInformationList)
                 {
