@@ -1335,7 +1335,7 @@ namespace IT9000.窗体
                         FrcMachineModelConfigInformation.SPSConfigInformation.lSeriesList.Remove(seriesinf);
                     return;
                 }
-                break;
+                continue;
             }
 
             foreach (CParallelInformation parallelinf in FrcMachineModelConfigInformation.SPSConfigInformation.lParallelList)
@@ -1357,7 +1357,7 @@ namespace IT9000.窗体
                         FrcMachineModelConfigInformation.SPSConfigInformation.lParallelList.Remove(parallelinf);
                     return;
                 }
-                break;
+                continue;
             }
         }
 
