@@ -195,6 +195,7 @@ namespace IT9000.窗体
                 return;
 
             TextBox aTextBox = sender as TextBox;
+            aTextBox.Leave -= new EventHandler(DeviceInterfaceText_Leave);
             aTextBox.Leave += new EventHandler(DeviceInterfaceText_Leave);
 
             int pos = aTextBox.Text.Length;
@@ -211,6 +212,7 @@ namespace IT9000.窗体
             if (FCurrentDataGridView == null)
                 return;
             TextBox aTextBox = sender as TextBox;
+            aTextBox.Leave -= new EventHandler(DeviceAlias_Leave);
             aTextBox.Leave += new EventHandler(DeviceAlias_Leave);
             if (((char.IsLetterOrDigit(e.KeyChar)) || (e.KeyChar == (char)Keys.Back) || (e.KeyChar == '\r')) || ((e.KeyChar == '_')))
             {
@@ -238,6 +240,7 @@ namespace IT9000.窗体
 
             ComboBox aComboBox = sender as ComboBox;
             string sMachineModel = tabControlMain.SelectedTab.Text;
+            aComboBox.Leave -= new EventHandler(DeviceInterfaceCombox_Leave);
             aComboBox.Leave += new EventHandler(DeviceInterfaceCombox_Leave);
             try
             {
@@ -315,9 +318,10 @@ namespace IT9000.窗体
         {
             if (e.ColumnIndex == 2)
             {
+                frmInterfaceConfig anfrmInterfaceConfig = null;
                 try
                 {
-                    frmInterfaceConfig anfrmInterfaceConfig = new frmInterfaceConfig(FIT9000);
+                    anfrmInterfaceConfig = new frmInterfaceConfig(FIT9000);
                     string sConnectType = (string)((DataGridView)sender).Rows[e.RowIndex].Cells[1].Value;
                     string sInterfaceParameter = (string)((DataGridView)sender).Rows[e.RowIndex].Cells[2].Value;
                     anfrmInterfaceConfig.SetInterfaceParamter(sConnectType, sInterfaceParameter);
@@ -337,6 +341,11 @@ namespace IT9000.窗体
                 catch (Exception msg)
                 {
                     MessageBox.Show(msg.Message);
+                }
+                finally
+                {
+                    if (anfrmInterfaceConfig != null)
+                        anfrmInterfaceConfig.Dispose();
                 }
             }
         }
@@ -982,7 +991,7 @@ namespace IT9000.窗体
             {
                 if (string.Equals(rcMachineModelConfigInformation.sMachineModel, sMachineModel))
                 {
-                    if (rcMachineModelConfigInformation.lDeviceBaseInforamtionList.Count >= iIndex)
+                    if (rcMachineModelConfigInformation.lDeviceBaseInforamtionList.Count > iIndex)
                     {
                         return rcMachineModelConfigInformation.lDeviceBaseInforamtionList[iIndex];
                     }
@@ -1081,7 +1090,10 @@ namespace IT9000.窗体
                 case 0:
                     sAliasName = (string)e.FormattedValue + "@" + dgv.Rows[e.RowIndex].Cells[3].Value;
                     if (!isValidDeviceAlias(dgv, e.RowIndex, sAliasName))
+                    {
                         e.Cancel = true;
+                        return;
+                    }
 
                     rcDBC = GetDeviceBaseConfigInformation(sMachineModel, e.RowIndex);
                     if (rcDBC == null)
@@ -1093,7 +1105,10 @@ namespace IT9000.窗体
                 case 3:
                     sAliasName = dgv.Rows[e.RowIndex].Cells[0].Value + "@" + (string)e.FormattedValue;
                     if (!isValidDeviceAlias(dgv, e.RowIndex, sAliasName))
+                    {
                         e.Cancel = true;
+                        return;
+                    }
 
                     rcDBC = GetDeviceBaseConfigInformation(sMachineModel, e.RowIndex);
                     if (rcDBC == null)
