@@ -65,6 +65,7 @@ namespace IT9000.窗体
             }
             catch (Exception er)
             {
+                MessageBox.Show(er.Message);
                 return null;
             }
             finally
@@ -175,6 +176,13 @@ namespace IT9000.窗体
         
         }
 
+        private string QuoteCSV(string s)
+        {
+            if (s.IndexOf(FsCSV) >= 0 || s.IndexOf('"') >= 0 || s.IndexOf('\r') >= 0 || s.IndexOf('\n') >= 0)
+                return "\"" + s.Replace("\"", "\"\"") + "\"";
+            return s;
+        }
+
         private void ExportCSV(DataGridView dv, string filename)
         {
             try
@@ -190,9 +198,9 @@ namespace IT9000.窗体
                         if (dv.Columns[i].Visible == true)
                         {
                             if (i == (dv.ColumnCount - 1))
-                                strline.Append(dv.Columns[i].HeaderText);
+                                strline.Append(QuoteCSV(dv.Columns[i].HeaderText));
                             else
-                                strline.Append(dv.Columns[i].HeaderText + FsCSV);
+                                strline.Append(QuoteCSV(dv.Columns[i].HeaderText) + FsCSV);
                         }
                     }
                     sw.WriteLine(strline.ToString());
@@ -206,9 +214,9 @@ namespace IT9000.窗体
                             if (dv.Columns[i].Visible == true)
                             {
                                 if (strline.Length == 0)
-                                    strline.Append(dv.Rows[j].Cells[i].Value.ToString());
+                                    strline.Append(QuoteCSV(dv.Rows[j].Cells[i].Value.ToString()));
                                 else
-                                    strline.Append(FsCSV + dv.Rows[j].Cells[i].Value.ToString());
+                                    strline.Append(FsCSV + QuoteCSV(dv.Rows[j].Cells[i].Value.ToString()));
                             }
                         }
                         sw.WriteLine(strline.ToString());
