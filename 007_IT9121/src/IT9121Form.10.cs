@@ -406,7 +406,7 @@ namespace IT9121
                         IteVirtualLayerClass.IteDC_WriteCmd(FiHardwareAddr, "WAVE:TRIG:DELay:TIME " + strBase); 
                         lblTrigDelay.Text = GetFormatTimeValue(FcScopeParamter.fTD);
                         double fSelect = GetSelectTDTime();
-                        double fValue = GetScopeTimeBaseFromActualValue(-FcScopeParamter.fTD, fSelect * 6);
+                        double fValue = GetScopeTimeBaseFromActualValue(FcScopeParamter.fTD, fSelect * 6);
                         SetScopeTimeDelayValue(fValue);
                     }
                     finally
