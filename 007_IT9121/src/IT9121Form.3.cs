@@ -236,8 +236,8 @@ namespace IT9121
                                 FiRunType = 1;
                                 for (int i = 0; i < 3; i++ )
                                 {
-                                    this.iPlotIntegWP.get_Channel(0).ResetElapsedStartTime();
-                                    this.iPlotIntegq.get_Channel(0).ResetElapsedStartTime();
+                                    this.iPlotIntegWP.get_Channel(i).ResetElapsedStartTime();
+                                    this.iPlotIntegq.get_Channel(i).ResetElapsedStartTime();
                                 }
                                 this.iPlotIntegWPAV.get_Channel(0).ResetElapsedStartTime();
                                 if (FReadIntegDataThread == null)
@@ -375,13 +375,13 @@ namespace IT9121
                 }
                 else if (FcDeviceSettingProperty.ExtSenSetProperty.fRatio1 > 1000)
                 {
-                    if (fvalue < 0.001)
+                    if (Math.Abs(fvalue) < 0.001)
                     {
                         ctl.Units = "uW";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(fvalue * 1e6, FsDecimalPoint, 6, ref iPrecision);
                         ctl.Price = iPrecision;
                     }
-                    else if (fvalue < 1)
+                    else if (Math.Abs(fvalue) < 1)
                     {
                         ctl.Units = "mW";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(fvalue * 1000, FsDecimalPoint, 6, ref iPrecision);
@@ -396,7 +396,7 @@ namespace IT9121
                 }
                 else if (FcDeviceSettingProperty.ExtSenSetProperty.fRatio1 > 1)
                 {
-                    if (fvalue < 1)
+                    if (Math.Abs(fvalue) < 1)
                     {
                         ctl.Units = "mW";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(fvalue * 1000, FsDecimalPoint, 6, ref iPrecision);
@@ -433,13 +433,13 @@ namespace IT9121
                 }
                 else if (FcDeviceSettingProperty.ExtSenSetProperty.fRatio2 > 1000)
                 {
-                    if (fvalue < 0.001)
+                    if (Math.Abs(fvalue) < 0.001)
                     {
                         ctl.Units = "uW";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(fvalue * 1e6, FsDecimalPoint, 6, ref iPrecision);
                         ctl.Price = iPrecision;
                     }
-                    else if (fvalue < 1)
+                    else if (Math.Abs(fvalue) < 1)
                     {
                         ctl.Units = "mW";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(fvalue * 1000, FsDecimalPoint, 6, ref iPrecision);
@@ -454,7 +454,7 @@ namespace IT9121
                 }
                 else if (FcDeviceSettingProperty.ExtSenSetProperty.fRatio2 > 1)
                 {
-                    if (fvalue < 1)
+                    if (Math.Abs(fvalue) < 1)
                     {
                         ctl.Units = "mW";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(fvalue * 1000, FsDecimalPoint, 6, ref iPrecision);
@@ -484,6 +484,14 @@ namespace IT9121
                 {
                     ctl.CurrentValue = fvalue ;
                 }
+                else if (ctl.Units == "uW")
+                {
+                    ctl.CurrentValue = fvalue * 1e6;
+                }
+                else if (ctl.Units == "MW")
+                {
+                    ctl.CurrentValue = fvalue / 1e6;
+                }
                 else
                 {
                     ctl.CurrentValue = fvalue / 1000;
@@ -510,13 +518,13 @@ namespace IT9121
                 }
                 else if (FcDeviceSettingProperty.ExtSenSetProperty.fRatio1 > 1000)
                 {
-                    if (fvalue < 0.001)
+                    if (Math.Abs(fvalue) < 0.001)
                     {
                         ctl.Units = "uvar";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(fvalue * 1e6, FsDecimalPoint, 6, ref iPrecision);
                         ctl.Price = iPrecision;
                     }
-                    else if (fvalue < 1)
+                    else if (Math.Abs(fvalue) < 1)
                     {
                         ctl.Units = "mvar";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(fvalue * 1000, FsDecimalPoint, 6, ref iPrecision);
@@ -531,7 +539,7 @@ namespace IT9121
                 }
                 else if (FcDeviceSettingProperty.ExtSenSetProperty.fRatio1 > 1)
                 {
-                    if (fvalue < 1)
+                    if (Math.Abs(fvalue) < 1)
                     {
                         ctl.Units = "mvar";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(fvalue * 1000, FsDecimalPoint, 6, ref iPrecision);
@@ -568,13 +576,13 @@ namespace IT9121
                 }
                 else if (FcDeviceSettingProperty.ExtSenSetProperty.fRatio2 > 1000)
                 {
-                    if (fvalue < 0.001)
+                    if (Math.Abs(fvalue) < 0.001)
                     {
                         ctl.Units = "uvar";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(fvalue * 1e6, FsDecimalPoint, 6, ref iPrecision);
                         ctl.Price = iPrecision;
                     }
-                    else if (fvalue < 1)
+                    else if (Math.Abs(fvalue) < 1)
                     {
                         ctl.Units = "mvar";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(fvalue * 1000, FsDecimalPoint, 6, ref iPrecision);
@@ -589,7 +597,7 @@ namespace IT9121
                 }
                 else if (FcDeviceSettingProperty.ExtSenSetProperty.fRatio2 > 1)
                 {
-                    if (fvalue < 1)
+                    if (Math.Abs(fvalue) < 1)
                     {
                         ctl.Units = "mvar";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(fvalue * 1000, FsDecimalPoint, 6, ref iPrecision);
@@ -619,6 +627,14 @@ namespace IT9121
                 else if (ctl.Units == "var")
                 {
                     ctl.CurrentValue = fvalue;
+                }
+                else if (ctl.Units == "uvar")
+                {
+                    ctl.CurrentValue = fvalue * 1e6;
+                }
+                else if (ctl.Units == "Mvar")
+                {
+                    ctl.CurrentValue = fvalue / 1e6;
                 }
                 else
                 {
@@ -759,6 +775,14 @@ namespace IT9121
                 {
                     ctl.CurrentValue = fvalue / 1000;
                     ctl.Price = iPrecision;
+                }
+                else if (ctl.Units == "uVA")
+                {
+                    ctl.CurrentValue = fvalue * 1e6;
+                }
+                else if (ctl.Units == "MVA")
+                {
+                    ctl.CurrentValue = fvalue / 1e6;
                 }
 
             }
