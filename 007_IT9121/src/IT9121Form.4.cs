@@ -95,14 +95,14 @@ namespace IT9121
                 }
                 if (FcDeviceSettingProperty.ExtSenSetProperty.fRatio1 > 1000)
                 {
-                    if (fvalue < 0.001)
+                    if (Math.Abs(fvalue) < 0.001)
                     {
                         ctl.Units = "uA";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(((double)fvalue * 1000000), FsDecimalPoint, 6, ref iPrice);
                         ctl.Price = iPrice;
                         return;
                     }
-                    if (fvalue < 1)
+                    if (Math.Abs(fvalue) < 1)
                     {
                         ctl.Units = "mA";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(((double)fvalue * 1000), FsDecimalPoint, 6, ref iPrice);
@@ -116,7 +116,7 @@ namespace IT9121
                 }
                 if (FcDeviceSettingProperty.ExtSenSetProperty.fRatio1 > 1)
                 {
-                    if (fvalue < 1)
+                    if (Math.Abs(fvalue) < 1)
                     {
                         ctl.Units = "mA";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(((double)fvalue * 1000), FsDecimalPoint, 6, ref iPrice);
@@ -150,14 +150,14 @@ namespace IT9121
                 }
                 if (FcDeviceSettingProperty.ExtSenSetProperty.fRatio2 > 1000)
                 {
-                    if (fvalue < 0.001)
+                    if (Math.Abs(fvalue) < 0.001)
                     {
                         ctl.Units = "uA";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(((double)fvalue * 1000000), FsDecimalPoint, 6, ref iPrice);
                         ctl.Price = iPrice;
                         return;
                     }
-                    if (fvalue < 1)
+                    if (Math.Abs(fvalue) < 1)
                     {
                         ctl.Units = "mA";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(((double)fvalue * 1000), FsDecimalPoint, 6, ref iPrice);
@@ -171,7 +171,7 @@ namespace IT9121
                 }
                 if (FcDeviceSettingProperty.ExtSenSetProperty.fRatio2 > 1)
                 {
-                    if (fvalue < 1)
+                    if (Math.Abs(fvalue) < 1)
                     {
                         ctl.Units = "mA";
                         ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(((double)fvalue * 1000), FsDecimalPoint, 6, ref iPrice);
@@ -193,6 +193,21 @@ namespace IT9121
                 {
                     ctl.CurrentValue = publicFunction.GetFormatDoubleFromLength(((double)fvalue * 1000), FsDecimalPoint, 6, ref iPrice);
                     ctl.Price = iPrice;
+                    return;
+                }
+                if (ctl.Units == "uA")
+                {
+                    ctl.CurrentValue = fvalue * 1000000;
+                    return;
+                }
+                if (ctl.Units == "KA")
+                {
+                    ctl.CurrentValue = fvalue / 1000;
+                    return;
+                }
+                if (ctl.Units == "MA")
+                {
+                    ctl.CurrentValue = fvalue / 1000000;
                     return;
                 }
                 ctl.CurrentValue = fvalue;
@@ -586,6 +601,9 @@ namespace IT9121
                     }
 
                 }
+                catch (FormatException)
+                {
+                }
                 finally
                 {
                     GlobalVariable.LockSession.Set();
@@ -645,12 +663,20 @@ namespace IT9121
             {
                 GlobalVariable.LockSession.WaitOne();
                 // 读取产品固件年月日
-                IteVirtualLayerClass.IteDC_ReadCmd(FiHardwareAddr, "SYST:DATE?", sRxData);
+                if (IteVirtualLayerClass.IteDC_ReadCmd(FiHardwareAddr, "SYST:DATE?", sRxData) != 1)
+                {
+                    MessageBox.Show(FlanguageList["CommunicationError"]);
+                    return;
+                }
                 sData = ASCIIEncoding.Default.GetString(sRxData, 0, 255).Trim('\0');
                 string[] strDate = sData.Split(',');
 
                 // 读取产品固件时分秒
-                IteVirtualLayerClass.IteDC_ReadCmd(FiHardwareAddr, "SYST:TIME?", sRxData);
+                if (IteVirtualLayerClass.IteDC_ReadCmd(FiHardwareAddr, "SYST:TIME?", sRxData) != 1)
+                {
+                    MessageBox.Show(FlanguageList["CommunicationError"]);
+                    return;
+                }
                 sData = ASCIIEncoding.Default.GetString(sRxData, 0, 255).Trim('\0');
                 string[] strTime = sData.Split(',');
 
