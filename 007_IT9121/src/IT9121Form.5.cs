@@ -287,8 +287,9 @@ namespace IT9121
                     GlobalVariable.LockSession.Set();
                 }
             }
-            catch (Exception)
+            catch (Exception err)
             {
+                MessageBox.Show(FlanguageList["CommunicationError"] + "\r\n" + err.Message);
                 return;
             }
         }
@@ -539,7 +540,7 @@ namespace IT9121
                     this.iPlotIntegq.get_Channel(2).AddYElapsedTime(this.mcIntegQ.CurrentValue);
                     this.iPlotIntegWPAV.get_Channel(0).AddYElapsedTime(this.mcIntegWPAV.CurrentValue);
                 }
-                if (GlobalVariable.IntegData.Condition.ToLower() == "timeup" && this.btnStop.Enabled)
+                if (GlobalVariable.IntegData.Condition.Trim().ToLower() == "timeup" && this.btnStop.Enabled)
                 {
                     this.StopINTegral();
                 }
