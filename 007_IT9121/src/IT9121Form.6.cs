@@ -165,8 +165,9 @@ namespace IT9121
                 }
                 InitGriHarmonicsForm(Convert.ToInt32(edtHarmonicSetupOrderMax.Value));
             }
-            catch (Exception)
+            catch (Exception error)
             {
+                MessageBox.Show(FlanguageList["CommunicationError"] + "\r\n" + error.Message);
             }
         }
        /// <summary>
@@ -221,11 +222,11 @@ namespace IT9121
                     if (string.IsNullOrEmpty(hmdata.S[i]) == false)
                     {
                         dVal = Convert.ToDouble(hmdata.S[i]);
-                        if ((string)(colHarmonicW.Tag) == "mVA")
+                        if ((string)(colHarmonicS.Tag) == "mVA")
                         {
                             dVal = dVal * 1000;
                         }
-                        else if ((string)(colHarmonicW.Tag) == "KVA")
+                        else if ((string)(colHarmonicS.Tag) == "KVA")
                         {
                             dVal = dVal / 1000;
                         }
@@ -234,11 +235,11 @@ namespace IT9121
                     if (string.IsNullOrEmpty(hmdata.Q[i]) == false)
                     {
                         dVal = Convert.ToDouble(hmdata.Q[i]);
-                        if ((string)(colHarmonicW.Tag) == "mvar")
+                        if ((string)(colHarmonicQ.Tag) == "mvar")
                         {
                             dVal = dVal * 1000;
                         }
-                        else if ((string)(colHarmonicW.Tag) == "Kvar")
+                        else if ((string)(colHarmonicQ.Tag) == "Kvar")
                         {
                             dVal = dVal / 1000;
                         }
@@ -373,6 +374,9 @@ namespace IT9121
                         hmdata.fPTHD = Convert.ToDouble(strTempMsg);
                     }
                 }
+                catch (FormatException)
+                {
+                }
                 finally
                 {
                     GlobalVariable.LockSession.Set();
@@ -390,6 +394,9 @@ namespace IT9121
                         strTempMsg = strTempMsg.Replace(".", FsDecimalPoint);
                         hmdata.fPrms = Convert.ToDouble(strTempMsg);
                     }
+                }
+                catch (FormatException)
+                {
                 }
                 finally
                 {
@@ -409,6 +416,9 @@ namespace IT9121
                         hmdata.fITHD = Convert.ToDouble(strTempMsg);
                     }
                 }
+                catch (FormatException)
+                {
+                }
                 finally
                 {
                     GlobalVariable.LockSession.Set();
@@ -426,6 +436,9 @@ namespace IT9121
                         strTempMsg = strTempMsg.Replace(".", FsDecimalPoint);
                         hmdata.fIrms = Convert.ToDouble(strTempMsg);
                     }
+                }
+                catch (FormatException)
+                {
                 }
                 finally
                 {
@@ -445,6 +458,9 @@ namespace IT9121
                         hmdata.fUTHD = Convert.ToDouble(strTempMsg);
                     }
                 }
+                catch (FormatException)
+                {
+                }
                 finally
                 {
                     GlobalVariable.LockSession.Set();
@@ -462,6 +478,9 @@ namespace IT9121
                         strTempMsg = strTempMsg.Replace(".", FsDecimalPoint);
                         hmdata.fUrms = Convert.ToDouble(strTempMsg);
                     }
+                }
+                catch (FormatException)
+                {
                 }
                 finally
                 {
