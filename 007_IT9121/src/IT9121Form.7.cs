@@ -380,8 +380,9 @@ namespace IT9121
                     GlobalVariable.LockSession.Set();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(FlanguageList["CommunicationError"] + "\r\n" + ex.Message);
             }
         }
 
@@ -678,6 +679,7 @@ namespace IT9121
                 if (iReturn == 1)
                 {
                     sResult = Encoding.Default.GetString(stResult, 0, 255).Trim(new char[] { (char)0 }).Trim();
+                    sResult = sResult.Replace(".", FsDecimalPoint);
                     edtCurrentAutoRange.Value = Convert.ToDouble(sResult);
                     //According to Meter Panel's current range To set To other Control
                     if (!FcDeviceSettingProperty.ExtSenSetProperty.bExSensor1 && !FcDeviceSettingProperty.ExtSenSetProperty.bExSensor2)
