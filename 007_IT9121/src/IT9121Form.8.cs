@@ -764,7 +764,7 @@ namespace IT9121
             btnStop.Visible = false;
             btnMeter.Checked = true;
             barToolBar.Refresh();
-            tabControlMain.TabIndex = (int)RUN_TYPE.RUN_METER;
+            tabControlMain.SelectedTabIndex = (int)RUN_TYPE.RUN_METER;
             try
             {
                 GlobalVariable.LockSession.WaitOne();
@@ -786,7 +786,7 @@ namespace IT9121
             superTabItemInteg.Visible = true;
 
             btnInteg.Checked = true;
-            tabControlMain.TabIndex = (int)RUN_TYPE.RUN_INTEG;
+            tabControlMain.SelectedTabIndex = (int)RUN_TYPE.RUN_INTEG;
             btnStart.Visible = true;
             btnStop.Visible = true;
             try
@@ -849,7 +849,7 @@ namespace IT9121
             btnScope.Checked = true;
             btnStart.Visible = true;
             btnStop.Visible = true;
-            tabControlMain.TabIndex = (int)RUN_TYPE.RUN_SCOPE;
+            tabControlMain.SelectedTabIndex = (int)RUN_TYPE.RUN_SCOPE;
             try
             {
                 GlobalVariable.LockSession.WaitOne();
@@ -875,7 +875,7 @@ namespace IT9121
             btnHarmonic.Checked = true;
             btnStart.Visible = true;
             btnStop.Visible = true;
-            tabControlMain.TabIndex = (int)RUN_TYPE.RUN_HARMONIC;
+            tabControlMain.SelectedTabIndex = (int)RUN_TYPE.RUN_HARMONIC;
             try
             {
                 GlobalVariable.LockSession.WaitOne();
