@@ -412,6 +412,11 @@ namespace IT9121
                 edtIntegRunTime.Minutes = 0;
                 edtIntegRunTime.Seconds = 0;
             }
+            catch (Exception f_Ex)
+            {
+                System.Windows.Forms.MessageBox.Show(FlanguageList["CommunicationError"] + "\r\n" + f_Ex.Message);
+                return;
+            }
             finally
             {
                 GlobalVariable.LockSession.Set();
@@ -443,9 +448,9 @@ namespace IT9121
                     StartScope();
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception f_Ex)
             {
-
+                System.Windows.Forms.MessageBox.Show(FlanguageList["CommunicationError"] + "\r\n" + f_Ex.Message);
             }
         }
 
@@ -474,9 +479,10 @@ namespace IT9121
                     StopHarmonic();
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception f_Ex)
             {
-
+                System.Windows.Forms.MessageBox.Show(FlanguageList["CommunicationError"] + "\r\n" + f_Ex.Message);
+                return;
             }
             finally
             {
@@ -657,6 +663,11 @@ namespace IT9121
                 IteVirtualLayerClass.IteDC_WriteCmd(FiHardwareAddr, "HARM:SEQ ALL");
                 IteVirtualLayerClass.IteDC_WriteCmd(FiHardwareAddr, "HARM ON");
             }
+            catch (Exception f_Ex)
+            {
+                System.Windows.Forms.MessageBox.Show(FlanguageList["CommunicationError"] + "\r\n" + f_Ex.Message);
+                return;
+            }
             finally
             {
                 GlobalVariable.LockSession.Set();
@@ -684,6 +695,11 @@ namespace IT9121
                 IteVirtualLayerClass.IteDC_WriteCmd(FiHardwareAddr, "HARM:SEQ ODD");
                 IteVirtualLayerClass.IteDC_WriteCmd(FiHardwareAddr, "HARM ON");
             }
+            catch (Exception f_Ex)
+            {
+                System.Windows.Forms.MessageBox.Show(FlanguageList["CommunicationError"] + "\r\n" + f_Ex.Message);
+                return;
+            }
             finally
             {
                 GlobalVariable.LockSession.Set();
@@ -710,6 +726,11 @@ namespace IT9121
                 // 按键点偶数
                 IteVirtualLayerClass.IteDC_WriteCmd(FiHardwareAddr, "HARM:SEQ EVEN");
                 IteVirtualLayerClass.IteDC_WriteCmd(FiHardwareAddr, "HARM ON");
+            }
+            catch (Exception f_Ex)
+            {
+                System.Windows.Forms.MessageBox.Show(FlanguageList["CommunicationError"] + "\r\n" + f_Ex.Message);
+                return;
             }
             finally
             {
@@ -1079,11 +1100,11 @@ namespace IT9121
 
         private void popSavePlotTo_Click(object sender, EventArgs e)
         {
-            if (tabControlMain.TabIndex == 2)
+            if (tabControlMain.SelectedTabIndex == 2)
             {
                 zedScopeGraph.SaveAsBitmap();   //Save current tabpage plot
             }
-            else if (tabControlMain.TabIndex == 3)
+            else if (tabControlMain.SelectedTabIndex == 3)
             {
                 if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
