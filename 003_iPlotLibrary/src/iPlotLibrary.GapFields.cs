@@ -1,4 +1,5 @@
-// Gap fill: the fields the SinkHelpers and EventProviders use and no file declares.
+// Gap fill: the fields the SinkHelpers and EventProviders use and no file declares, and the
+// finalizers that the providers' Dispose reaches by reflection ("Finalize").
 using System.Collections;
 using System.Runtime.InteropServices.ComTypes;
 
@@ -14,6 +15,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiPlotAnnotationEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiPlotAxisXEvents_SinkHelper
@@ -26,6 +32,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiPlotAxisXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiPlotChannelXEvents_SinkHelper
@@ -38,6 +49,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiPlotChannelXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiPlotDataCursorXEvents_SinkHelper
@@ -50,6 +66,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiPlotDataCursorXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiPlotDataViewXEvents_SinkHelper
@@ -62,6 +83,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiPlotDataViewXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiPlotLabelXEvents_SinkHelper
@@ -74,6 +100,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiPlotLabelXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiPlotLegendXEvents_SinkHelper
@@ -86,6 +117,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiPlotLegendXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiPlotLimitXEvents_SinkHelper
@@ -98,6 +134,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiPlotLimitXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiPlotTableColumnXEvents_SinkHelper
@@ -110,6 +151,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiPlotTableColumnXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiPlotTableXEvents_SinkHelper
@@ -122,6 +168,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiPlotTableXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiPlotToolBarXEvents_SinkHelper
@@ -134,6 +185,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiPlotToolBarXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiPlotXEvents_SinkHelper
@@ -247,6 +303,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiPlotXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiScopeChannelXEvents_SinkHelper
@@ -259,6 +320,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiScopeChannelXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiScopeDisplayXEvents_SinkHelper
@@ -271,6 +337,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiScopeDisplayXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiScopeTimeBaseXEvents_SinkHelper
@@ -283,6 +354,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiScopeTimeBaseXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiScopeToolBarXEvents_SinkHelper
@@ -295,6 +371,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiScopeToolBarXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiScopeTriggerXEvents_SinkHelper
@@ -307,6 +388,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiScopeTriggerXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiScopeXEvents_SinkHelper
@@ -327,6 +413,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiScopeXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiXYPlotChannelXEvents_SinkHelper
@@ -339,6 +430,11 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiXYPlotChannelXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
     }
 
     public sealed partial class IiXYPlotXEvents_SinkHelper
@@ -452,5 +548,45 @@ namespace iPlotLibrary
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
+
+        ~IiXYPlotXEvents_EventProvider()
+        {
+            EventProviderTeardown.Run(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers);
+        }
+    }
+
+    /// <summary>
+    /// Teardown the event providers' Dispose reaches through Finalize: every sink still advised is
+    /// unadvised by its cookie and the connection point is released, as the remove_ methods do for
+    /// the last sink; errors are ignored, as in the iProfessionalLibrary providers' Cleanup.
+    /// </summary>
+    internal static class EventProviderTeardown
+    {
+        internal static void Run(object oLock, ref IConnectionPoint pConnectionPoint, ref ArrayList aSinkHelpers)
+        {
+            lock (oLock)
+            {
+                if (pConnectionPoint == null)
+                {
+                    return;
+                }
+                try
+                {
+                    if (aSinkHelpers != null)
+                    {
+                        foreach (object oHelper in aSinkHelpers)
+                        {
+                            pConnectionPoint.Unadvise((int)oHelper.GetType().GetField("m_dwCookie").GetValue(oHelper));
+                        }
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(pConnectionPoint);
+                }
+                catch (System.Exception)
+                {
+                }
+                pConnectionPoint = null;
+                aSinkHelpers = null;
+            }
+        }
     }
 }
