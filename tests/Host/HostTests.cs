@@ -42,8 +42,8 @@ namespace IT9000.Tests
             return frm;
         }
 
-        //运行 a，期间弹出的消息框自动关闭；返回关闭的消息框个数
-        private static int AutoCloseMessageBoxes(Action a)
+        //运行 a，期间弹出的消息框自动关闭（表名输入框填 sTableName 后按 OK）；返回关闭的消息框个数
+        private static int AutoCloseMessageBoxes(Action a, string sTableName = null)
         {
             int iCount = 0;
             Timer aTimer = new Timer();
@@ -52,7 +52,12 @@ namespace IT9000.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f.GetType().Name.Contains("MessageBox"))
+                    if (f is frmInputBox && f.Visible && sTableName != null)
+                    {
+                        ((frmInputBox)f).edtTableName.Text = sTableName;
+                        Field<Button>(f, "btnOK").PerformClick();
+                    }
+                    else if (f.GetType().Name.Contains("MessageBox"))
                     {
                         iCount++;
                         f.Close();
@@ -188,6 +193,21 @@ namespace IT9000.Tests
             Assert.Equal(0.5, sf.lAliasList[0].fPerRate);
         }
 
+        //文件损坏：保存不报错，写出可读回的配置
+        [Fact]
+        public void HardwareConfigXml_MalformedFile_IsRewritten()
+        {
+            AddModelWithTwoDevices(false);
+            string sFile = Path.Combine(FsTempDir, "HardwareConfig.xml");
+            File.WriteAllText(sFile, "<Root><MachineModel");
+            bool bSaved = false;
+            Assert.Equal(0, AutoCloseMessageBoxes(() => bSaved = new XmlHardwareConfig(sFile).SaveHardwareConfigFile()));
+            Assert.True(bSaved);
+            GlobalVariable.g_MachineModelConfigInformationList.Clear();
+            new XmlHardwareConfig(sFile).GetHardwareConfigList();
+            Assert.Equal(2, GlobalVariable.g_MachineModelConfigInformationList.Single().lDeviceBaseInforamtionList.Count);
+        }
+
         [Fact]
         public void IniFileOperation_WritesAndReadsBaseConfigKeys()
         {
@@ -253,6 +273,43 @@ namespace IT9000.Tests
             Assert.Empty(cmm.SPSConfigInformation.lSeriesList);
             Assert.Equal("", cmm.lDeviceBaseInforamtionList[0].sSeriesName);
             Assert.Equal("", dgv.Rows[0].Cells[4].Value);
+            frm.Close();
+            main.Dispose();
+        }
+
+        //单元格验证事件参数的构造函数不公开
+        private static DataGridViewCellValidatingEventArgs NewValidating(int iColumn, int iRow, object oValue)
+        {
+            return (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs),
+                BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new object[] { iColumn, iRow, oValue }, null);
+        }
+
+        //重复的通道号或别名被拒绝后，设备记录和串联成员名保持原值
+        [Fact]
+        public void HardwareConfig_RejectedAliasOrChannel_LeavesTheDeviceRecord()
+        {
+            CMachineModelConfigInformation cmm = AddModelWithTwoDevices(true);
+            cmm.lDeviceBaseInforamtionList[1].sAliasName = "PV9100_1";
+            cmm.SPSConfigInformation.lSeriesList[0].lAliasList[1].AliasName = "PV9100_1@2";
+            global::IT9000.IT9000 main = NewMain();
+            frmHardwareConfig frm = new frmHardwareConfig(main);
+            frm.Show();
+            DataGridView dgv = Field<DataGridView>(frm, "advDeviceInformation");
+
+            DataGridViewCellValidatingEventArgs e3 = NewValidating(3, 1, "1");
+            Assert.Equal(1, AutoCloseMessageBoxes(() => Call(frm, "advDeviceInformation_CellValidating", dgv, e3)));
+            Assert.True(e3.Cancel);
+            Assert.Equal("2", cmm.lDeviceBaseInforamtionList[1].sChannelNumber);
+            Assert.Equal("PV9100_1@2", cmm.SPSConfigInformation.lSeriesList[0].lAliasList[1].AliasName);
+
+            dgv.Rows[1].Cells[3].Value = "1";
+            cmm.lDeviceBaseInforamtionList[1].sChannelNumber = "1";
+            cmm.lDeviceBaseInforamtionList[1].sAliasName = "PV9100_2";
+            dgv.Rows[1].Cells[0].Value = "PV9100_2";
+            DataGridViewCellValidatingEventArgs e0 = NewValidating(0, 1, "PV9100_1");
+            Assert.Equal(1, AutoCloseMessageBoxes(() => Call(frm, "advDeviceInformation_CellValidating", dgv, e0)));
+            Assert.True(e0.Cancel);
+            Assert.Equal("PV9100_2", cmm.lDeviceBaseInforamtionList[1].sAliasName);
             frm.Close();
             main.Dispose();
         }
@@ -362,6 +419,62 @@ namespace IT9000.Tests
             GlobalVariable.DetelteTableName("Table1");
             Assert.False(GlobalVariable.isTableExists("Table1"));
             frm.Close();
+            main.Dispose();
+        }
+
+        //导出时含分隔符、引号的值加引号，行的字段数不变
+        [Fact]
+        public void QueryData_ExportQuotesAValueHoldingTheSeparator()
+        {
+            global::IT9000.IT9000 main = NewMain();
+            frmQueryData frm = new frmQueryData(main);
+            DataGridView dgv = Field<DataGridView>(frm, "dataGridView1");
+            dgv.Columns.Add("Id", "Id");
+            dgv.Columns.Add("A", "A");
+            dgv.Columns.Add("B", "B");
+            dgv.Rows.Add("1", "1,5", "say \"hi\"");
+            string sCsv = Path.Combine(FsTempDir, "q.csv");
+            Call(frm, "ExportCSV", dgv, sCsv);
+            Assert.Equal("\"1,5\",\"say \"\"hi\"\"\"", File.ReadAllLines(sCsv)[1]);
+            frm.Dispose();
+            main.Dispose();
+        }
+
+        //保存期间设备页打开、关闭（设备列表增减），保存不停
+        [Fact]
+        public void SaveData_KeepsSavingWhileDevicesOpenAndClose()
+        {
+            int iInterval = GlobalVariable.g_iSaveDataIntervalTime;
+            Log.CreateLogFile(Path.Combine(FsTempDir, "log.txt"));
+            global::IT9000.IT9000 main = SaveTwoRows("Table1");
+            IntPtr hMain = main.Handle;
+            GlobalVariable.g_iSaveDataIntervalTime = 50;
+            try
+            {
+                AutoCloseMessageBoxes(() => Call(main, "btnSaveData_Click", null, EventArgs.Empty), "Table2");
+                CDeviceInstanceData dev2 = new CDeviceInstanceData();
+                dev2.sDeviceAlias = "PV9100_2@2";
+                for (int i = 0; i < 1000; i++)
+                {
+                    if (i % 2 == 0)
+                        GlobalVariable.g_DeviceInstanceList.Add(dev2);
+                    else
+                        GlobalVariable.g_DeviceInstanceList.Remove(dev2);
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(1);
+                }
+                Assert.Equal("1", Field<DevComponents.DotNetBar.ButtonItem>(main, "btnSaveData").Tag);
+                Call(main, "btnSaveData_Click", null, EventArgs.Empty);
+            }
+            finally
+            {
+                GlobalVariable.g_iSaveDataIntervalTime = iInterval;
+            }
+            using (Mono.Data.Sqlite.SqliteConnection cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(FsTempDir, "SaveDb.mdb")))
+            {
+                cn.Open();
+                Assert.True(Convert.ToInt64(new Mono.Data.Sqlite.SqliteCommand("select count(*) from Table2", cn).ExecuteScalar()) > 0);
+            }
             main.Dispose();
         }
     }
