@@ -233,5 +233,95 @@ namespace IT9000.Tests
             Assert.Equal("W", (string)Get(mcAv, "Units"));
             Assert.Equal(142.48, (double)Get(mcAv, "CurrentValue"), 6); // 恰好应留位数的小数照留
         }
+
+        //外接传感器 1（变比 2000）下的负读数仍按绝对值选单位
+        [Fact]
+        public void ExternalSensorReadingsBelowZeroKeepTheirUnits()
+        {
+            object oExt = Get(Get(FForm, "FcDeviceSettingProperty"), "ExtSenSetProperty");
+            Set(oExt, "bExSensor1", true);
+            Set(oExt, "fRatio1", 2000.0);
+            Call(FForm, "DisplayAMeterValue", MeterCell("Ipk-"), (byte)1, -2.83);
+            Assert.Equal("A", (string)Get(MeterCell("Ipk-"), "Units"));
+            Assert.Equal(-2.83, (double)Get(MeterCell("Ipk-"), "CurrentValue"), 3);
+            Call(FForm, "DisplayQMeterValue", MeterCell("Q"), (byte)1, -86.6);
+            Assert.Equal("var", (string)Get(MeterCell("Q"), "Units"));
+            Assert.Equal(-86.6, (double)Get(MeterCell("Q"), "CurrentValue"), 3);
+        }
+
+        //传感器关闭后仍留着传感器显示时的单位，数值按该单位换算
+        [Fact]
+        public void UnitsLeftFromTheSensorDisplayScaleTheValue()
+        {
+            Set(MeterCell("P"), "Units", "uW");
+            Call(FForm, "DisplayPMeterValue", MeterCell("P"), (byte)0, 0.0005);
+            Assert.Equal(500, (double)Get(MeterCell("P"), "CurrentValue"), 6);
+            Set(MeterCell("S"), "Units", "MVA");
+            Call(FForm, "DisplaySMeterValue", MeterCell("S"), (byte)0, 2e6);
+            Assert.Equal(2, (double)Get(MeterCell("S"), "CurrentValue"), 6);
+            Set(MeterCell("Q"), "Units", "uvar");
+            Call(FForm, "DisplayQMeterValue", MeterCell("Q"), (byte)0, 0.0005);
+            Assert.Equal(500, (double)Get(MeterCell("Q"), "CurrentValue"), 6);
+        }
+
+        //用键盘转动延时旋钮：延时标记与鼠标松开时同侧
+        [Fact]
+        public void KeyboardKnobPutsTheTriggerDelayMarkerOnTheDelaysSide()
+        {
+            Call(FForm, "InitScope");
+            ((ComboBox)Get(FForm, "cbxScopeSetupKnobSelTAndd")).SelectedIndex = 3;
+            ((RadioButton)Get(FForm, "rdbKnobSetTD")).Checked = true;
+            Set(Get(FForm, "axiKnobSet"), "Position", 0.015);
+            Set(FForm, "FbKeyChangePosition", true);
+            Call(FForm, "axiKnobSet_OnPositionChange", null, EventArgs.Empty);
+            object oDelay = ((IEnumerable)Get(Get(Get(FForm, "zedScopeGraph"), "GraphPane"), "CurveList")).Cast<object>()
+                .Single(c => (string)Get(Get(c, "Label"), "Text") == "TrigDelay");
+            object oPoints = Get(oDelay, "Points");
+            object oFirst = oPoints.GetType().GetProperty("Item", new[] { typeof(int) }).GetValue(oPoints, new object[] { 0 });
+            Assert.Equal(75.0, (double)Get(oFirst, "X"), 6);
+        }
+
+        //模式按钮切换到所选页，不改控件的 Tab 顺序
+        [Fact]
+        public void ModeButtonsSelectTheirPage()
+        {
+            object oTab = Get(FForm, "tabControlMain");
+            int iTabIndex = (int)Get(oTab, "TabIndex");
+            Call(FForm, "btnInteg_Click", null, EventArgs.Empty);
+            Assert.Equal(1, (int)Get(oTab, "SelectedTabIndex"));
+            Call(FForm, "btnHarmonic_Click", null, EventArgs.Empty);
+            Assert.Equal(3, (int)Get(oTab, "SelectedTabIndex"));
+            Assert.Equal(iTabIndex, (int)Get(oTab, "TabIndex"));
+        }
+
+        //谐波线程遇到读不成数的回复时继续运行
+        [Fact]
+        public void HarmonicThreadGoesOnAfterAnUnreadableReply()
+        {
+            File.WriteAllText(FsSourceIni, "[Source]\r\nVoltage=100.5\r\nCurrent=2.5\r\nPhase=60\r\nFrequency=50\r\n");
+            Set(FForm, "FsDecimalPoint", "#");   //回复 "100.5" 变成任何区域都读不成数的 "100#5"
+            Exception ex = null;
+            Thread th = new Thread(() =>
+            {
+                try
+                {
+                    Call(FForm, "ReadHarmonicsDataThread");
+                }
+                catch (TargetInvocationException e)
+                {
+                    ex = e.InnerException;
+                }
+                catch (ThreadAbortException)
+                {
+                    Thread.ResetAbort();
+                }
+            }) { IsBackground = true };
+            th.Start();
+            bool bEnded = th.Join(2000);
+            if (!bEnded)
+                th.Abort();
+            Assert.Null(ex);
+            Assert.False(bEnded);
+        }
     }
 }
