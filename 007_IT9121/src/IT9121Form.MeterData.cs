@@ -23,7 +23,7 @@ namespace IT9121
 {
     public partial class IT9121Form : System.Windows.Forms.Form
     {
-        // 以下与 IT9121Form.cs / IT9121Form.8.cs 重复的声明不参与编译(保留较完整的一份)
+        // 以下与 IT9121Form.cs / IT9121Form.RangesAndModeButtons.cs 重复的声明不参与编译(保留较完整的一份)
 #if DUPLICATE_DECLARATIONS
         const int DELAY_TIME = 10;
         const int WM_SETREDRAW = 0x000B;
