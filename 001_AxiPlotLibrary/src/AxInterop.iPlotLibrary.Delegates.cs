@@ -1,4 +1,4 @@
-// Gap fill: the wrapper's event delegates, used by the events, fields and callers of AxiPlotX and AxiXYPlotX
+// The wrapper's event delegates, used by the events, fields and callers of AxiPlotX and AxiXYPlotX
 // (sender plus one event-argument class each, as the Raise methods invoke them).
 namespace AxiPlotLibrary
 {

@@ -1,4 +1,4 @@
-// Gap fill: the event backing fields that the event accessors use (a, b, ...),
+// The event backing fields that the event accessors use (a, b, ...),
 // and the names the RaiseOnOn... methods read them by.
 namespace AxiPlotLibrary
 {

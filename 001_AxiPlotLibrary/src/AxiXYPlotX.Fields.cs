@@ -1,4 +1,4 @@
-// Gap fill: the control's ocx, sink and constructor, the event backing fields that the event accessors use (a, b, ...),
+// The control's ocx, sink and constructor, the event backing fields that the event accessors use (a, b, ...),
 // and the names the RaiseOnOn... methods read them by.
 namespace AxiPlotLibrary
 {

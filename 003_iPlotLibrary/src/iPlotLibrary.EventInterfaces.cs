@@ -1,4 +1,4 @@
-// Gap fill: event interfaces, the _Event interfaces the EventProviders implement, the coclass
+// Event interfaces, the _Event interfaces the EventProviders implement, the coclass
 // interfaces and the members of IiPlotCustomX/IiPlotX/IiXYPlotX that the callers use and no file declares.
 using System;
 using System.Runtime.CompilerServices;
