@@ -7,128 +7,128 @@ namespace AxiPlotLibrary
 
 		public event iPlotLibrary.IiPlotXEvents_OnMouseDownEventHandler OnMouseDown
 		{
-			add { cc = (iPlotLibrary.IiPlotXEvents_OnMouseDownEventHandler)System.Delegate.Combine(cc, value); }
-			remove { cc = (iPlotLibrary.IiPlotXEvents_OnMouseDownEventHandler)System.Delegate.Remove(cc, value); }
+			add { OnOnMouseDownEvent = (iPlotLibrary.IiPlotXEvents_OnMouseDownEventHandler)System.Delegate.Combine(OnOnMouseDownEvent, value); }
+			remove { OnOnMouseDownEvent = (iPlotLibrary.IiPlotXEvents_OnMouseDownEventHandler)System.Delegate.Remove(OnOnMouseDownEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnMouseMoveEventHandler OnMouseMove
 		{
-			add { cd = (iPlotLibrary.IiPlotXEvents_OnMouseMoveEventHandler)System.Delegate.Combine(cd, value); }
-			remove { cd = (iPlotLibrary.IiPlotXEvents_OnMouseMoveEventHandler)System.Delegate.Remove(cd, value); }
+			add { OnOnMouseMoveEvent = (iPlotLibrary.IiPlotXEvents_OnMouseMoveEventHandler)System.Delegate.Combine(OnOnMouseMoveEvent, value); }
+			remove { OnOnMouseMoveEvent = (iPlotLibrary.IiPlotXEvents_OnMouseMoveEventHandler)System.Delegate.Remove(OnOnMouseMoveEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnMouseUpEventHandler OnMouseUp
 		{
-			add { ce = (iPlotLibrary.IiPlotXEvents_OnMouseUpEventHandler)System.Delegate.Combine(ce, value); }
-			remove { ce = (iPlotLibrary.IiPlotXEvents_OnMouseUpEventHandler)System.Delegate.Remove(ce, value); }
+			add { OnOnMouseUpEvent = (iPlotLibrary.IiPlotXEvents_OnMouseUpEventHandler)System.Delegate.Combine(OnOnMouseUpEvent, value); }
+			remove { OnOnMouseUpEvent = (iPlotLibrary.IiPlotXEvents_OnMouseUpEventHandler)System.Delegate.Remove(OnOnMouseUpEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnDataCursorChangeEventHandler OnDataCursorChange
 		{
-			add { cf = (iPlotLibrary.IiPlotXEvents_OnDataCursorChangeEventHandler)System.Delegate.Combine(cf, value); }
-			remove { cf = (iPlotLibrary.IiPlotXEvents_OnDataCursorChangeEventHandler)System.Delegate.Remove(cf, value); }
+			add { OnOnDataCursorChangeEvent = (iPlotLibrary.IiPlotXEvents_OnDataCursorChangeEventHandler)System.Delegate.Combine(OnOnDataCursorChangeEvent, value); }
+			remove { OnOnDataCursorChangeEvent = (iPlotLibrary.IiPlotXEvents_OnDataCursorChangeEventHandler)System.Delegate.Remove(OnOnDataCursorChangeEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnXAxisSpanChangeEventHandler OnXAxisSpanChange
 		{
-			add { cg = (iPlotLibrary.IiPlotXEvents_OnXAxisSpanChangeEventHandler)System.Delegate.Combine(cg, value); }
-			remove { cg = (iPlotLibrary.IiPlotXEvents_OnXAxisSpanChangeEventHandler)System.Delegate.Remove(cg, value); }
+			add { OnOnXAxisSpanChangeEvent = (iPlotLibrary.IiPlotXEvents_OnXAxisSpanChangeEventHandler)System.Delegate.Combine(OnOnXAxisSpanChangeEvent, value); }
+			remove { OnOnXAxisSpanChangeEvent = (iPlotLibrary.IiPlotXEvents_OnXAxisSpanChangeEventHandler)System.Delegate.Remove(OnOnXAxisSpanChangeEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnXAxisMinChangeEventHandler OnXAxisMinChange
 		{
-			add { ch = (iPlotLibrary.IiPlotXEvents_OnXAxisMinChangeEventHandler)System.Delegate.Combine(ch, value); }
-			remove { ch = (iPlotLibrary.IiPlotXEvents_OnXAxisMinChangeEventHandler)System.Delegate.Remove(ch, value); }
+			add { OnOnXAxisMinChangeEvent = (iPlotLibrary.IiPlotXEvents_OnXAxisMinChangeEventHandler)System.Delegate.Combine(OnOnXAxisMinChangeEvent, value); }
+			remove { OnOnXAxisMinChangeEvent = (iPlotLibrary.IiPlotXEvents_OnXAxisMinChangeEventHandler)System.Delegate.Remove(OnOnXAxisMinChangeEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnYAxisSpanChangeEventHandler OnYAxisSpanChange
 		{
-			add { ci = (iPlotLibrary.IiPlotXEvents_OnYAxisSpanChangeEventHandler)System.Delegate.Combine(ci, value); }
-			remove { ci = (iPlotLibrary.IiPlotXEvents_OnYAxisSpanChangeEventHandler)System.Delegate.Remove(ci, value); }
+			add { OnOnYAxisSpanChangeEvent = (iPlotLibrary.IiPlotXEvents_OnYAxisSpanChangeEventHandler)System.Delegate.Combine(OnOnYAxisSpanChangeEvent, value); }
+			remove { OnOnYAxisSpanChangeEvent = (iPlotLibrary.IiPlotXEvents_OnYAxisSpanChangeEventHandler)System.Delegate.Remove(OnOnYAxisSpanChangeEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnYAxisMinChangeEventHandler OnYAxisMinChange
 		{
-			add { cj = (iPlotLibrary.IiPlotXEvents_OnYAxisMinChangeEventHandler)System.Delegate.Combine(cj, value); }
-			remove { cj = (iPlotLibrary.IiPlotXEvents_OnYAxisMinChangeEventHandler)System.Delegate.Remove(cj, value); }
+			add { OnOnYAxisMinChangeEvent = (iPlotLibrary.IiPlotXEvents_OnYAxisMinChangeEventHandler)System.Delegate.Combine(OnOnYAxisMinChangeEvent, value); }
+			remove { OnOnYAxisMinChangeEvent = (iPlotLibrary.IiPlotXEvents_OnYAxisMinChangeEventHandler)System.Delegate.Remove(OnOnYAxisMinChangeEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnXAxisCustomizeLabelEventHandler OnXAxisCustomizeLabel
 		{
-			add { ck = (iPlotLibrary.IiPlotXEvents_OnXAxisCustomizeLabelEventHandler)System.Delegate.Combine(ck, value); }
-			remove { ck = (iPlotLibrary.IiPlotXEvents_OnXAxisCustomizeLabelEventHandler)System.Delegate.Remove(ck, value); }
+			add { OnOnXAxisCustomizeLabelEvent = (iPlotLibrary.IiPlotXEvents_OnXAxisCustomizeLabelEventHandler)System.Delegate.Combine(OnOnXAxisCustomizeLabelEvent, value); }
+			remove { OnOnXAxisCustomizeLabelEvent = (iPlotLibrary.IiPlotXEvents_OnXAxisCustomizeLabelEventHandler)System.Delegate.Remove(OnOnXAxisCustomizeLabelEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnYAxisCustomizeLabelEventHandler OnYAxisCustomizeLabel
 		{
-			add { cl = (iPlotLibrary.IiPlotXEvents_OnYAxisCustomizeLabelEventHandler)System.Delegate.Combine(cl, value); }
-			remove { cl = (iPlotLibrary.IiPlotXEvents_OnYAxisCustomizeLabelEventHandler)System.Delegate.Remove(cl, value); }
+			add { OnOnYAxisCustomizeLabelEvent = (iPlotLibrary.IiPlotXEvents_OnYAxisCustomizeLabelEventHandler)System.Delegate.Combine(OnOnYAxisCustomizeLabelEvent, value); }
+			remove { OnOnYAxisCustomizeLabelEvent = (iPlotLibrary.IiPlotXEvents_OnYAxisCustomizeLabelEventHandler)System.Delegate.Remove(OnOnYAxisCustomizeLabelEvent, value); }
 		}
 		public event System.EventHandler OnBeforePrint
 		{
-			add { cm = (System.EventHandler)System.Delegate.Combine(cm, value); }
-			remove { cm = (System.EventHandler)System.Delegate.Remove(cm, value); }
+			add { OnOnBeforePrintEvent = (System.EventHandler)System.Delegate.Combine(OnOnBeforePrintEvent, value); }
+			remove { OnOnBeforePrintEvent = (System.EventHandler)System.Delegate.Remove(OnOnBeforePrintEvent, value); }
 		}
 		public event System.EventHandler OnAfterPrint
 		{
-			add { cn = (System.EventHandler)System.Delegate.Combine(cn, value); }
-			remove { cn = (System.EventHandler)System.Delegate.Remove(cn, value); }
+			add { OnOnAfterPrintEvent = (System.EventHandler)System.Delegate.Combine(OnOnAfterPrintEvent, value); }
+			remove { OnOnAfterPrintEvent = (System.EventHandler)System.Delegate.Remove(OnOnAfterPrintEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnClickDataPointEventHandler OnClickDataPoint
 		{
-			add { co = (iPlotLibrary.IiPlotXEvents_OnClickDataPointEventHandler)System.Delegate.Combine(co, value); }
-			remove { co = (iPlotLibrary.IiPlotXEvents_OnClickDataPointEventHandler)System.Delegate.Remove(co, value); }
+			add { OnOnClickDataPointEvent = (iPlotLibrary.IiPlotXEvents_OnClickDataPointEventHandler)System.Delegate.Combine(OnOnClickDataPointEvent, value); }
+			remove { OnOnClickDataPointEvent = (iPlotLibrary.IiPlotXEvents_OnClickDataPointEventHandler)System.Delegate.Remove(OnOnClickDataPointEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnClickAnnotationEventHandler OnClickAnnotation
 		{
-			add { cp = (iPlotLibrary.IiPlotXEvents_OnClickAnnotationEventHandler)System.Delegate.Combine(cp, value); }
-			remove { cp = (iPlotLibrary.IiPlotXEvents_OnClickAnnotationEventHandler)System.Delegate.Remove(cp, value); }
+			add { OnOnClickAnnotationEvent = (iPlotLibrary.IiPlotXEvents_OnClickAnnotationEventHandler)System.Delegate.Combine(OnOnClickAnnotationEvent, value); }
+			remove { OnOnClickAnnotationEvent = (iPlotLibrary.IiPlotXEvents_OnClickAnnotationEventHandler)System.Delegate.Remove(OnOnClickAnnotationEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnGotFocusChannelEventHandler OnGotFocusChannel
 		{
-			add { cq = (iPlotLibrary.IiPlotXEvents_OnGotFocusChannelEventHandler)System.Delegate.Combine(cq, value); }
-			remove { cq = (iPlotLibrary.IiPlotXEvents_OnGotFocusChannelEventHandler)System.Delegate.Remove(cq, value); }
+			add { OnOnGotFocusChannelEvent = (iPlotLibrary.IiPlotXEvents_OnGotFocusChannelEventHandler)System.Delegate.Combine(OnOnGotFocusChannelEvent, value); }
+			remove { OnOnGotFocusChannelEvent = (iPlotLibrary.IiPlotXEvents_OnGotFocusChannelEventHandler)System.Delegate.Remove(OnOnGotFocusChannelEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnGotFocusXAxisEventHandler OnGotFocusXAxis
 		{
-			add { cr = (iPlotLibrary.IiPlotXEvents_OnGotFocusXAxisEventHandler)System.Delegate.Combine(cr, value); }
-			remove { cr = (iPlotLibrary.IiPlotXEvents_OnGotFocusXAxisEventHandler)System.Delegate.Remove(cr, value); }
+			add { OnOnGotFocusXAxisEvent = (iPlotLibrary.IiPlotXEvents_OnGotFocusXAxisEventHandler)System.Delegate.Combine(OnOnGotFocusXAxisEvent, value); }
+			remove { OnOnGotFocusXAxisEvent = (iPlotLibrary.IiPlotXEvents_OnGotFocusXAxisEventHandler)System.Delegate.Remove(OnOnGotFocusXAxisEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnGotFocusYAxisEventHandler OnGotFocusYAxis
 		{
-			add { cs = (iPlotLibrary.IiPlotXEvents_OnGotFocusYAxisEventHandler)System.Delegate.Combine(cs, value); }
-			remove { cs = (iPlotLibrary.IiPlotXEvents_OnGotFocusYAxisEventHandler)System.Delegate.Remove(cs, value); }
+			add { OnOnGotFocusYAxisEvent = (iPlotLibrary.IiPlotXEvents_OnGotFocusYAxisEventHandler)System.Delegate.Combine(OnOnGotFocusYAxisEvent, value); }
+			remove { OnOnGotFocusYAxisEvent = (iPlotLibrary.IiPlotXEvents_OnGotFocusYAxisEventHandler)System.Delegate.Remove(OnOnGotFocusYAxisEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnGotFocusDataCursorEventHandler OnGotFocusDataCursor
 		{
-			add { ct = (iPlotLibrary.IiPlotXEvents_OnGotFocusDataCursorEventHandler)System.Delegate.Combine(ct, value); }
-			remove { ct = (iPlotLibrary.IiPlotXEvents_OnGotFocusDataCursorEventHandler)System.Delegate.Remove(ct, value); }
+			add { OnOnGotFocusDataCursorEvent = (iPlotLibrary.IiPlotXEvents_OnGotFocusDataCursorEventHandler)System.Delegate.Combine(OnOnGotFocusDataCursorEvent, value); }
+			remove { OnOnGotFocusDataCursorEvent = (iPlotLibrary.IiPlotXEvents_OnGotFocusDataCursorEventHandler)System.Delegate.Remove(OnOnGotFocusDataCursorEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnGotFocusDataViewEventHandler OnGotFocusDataView
 		{
-			add { cu = (iPlotLibrary.IiPlotXEvents_OnGotFocusDataViewEventHandler)System.Delegate.Combine(cu, value); }
-			remove { cu = (iPlotLibrary.IiPlotXEvents_OnGotFocusDataViewEventHandler)System.Delegate.Remove(cu, value); }
+			add { OnOnGotFocusDataViewEvent = (iPlotLibrary.IiPlotXEvents_OnGotFocusDataViewEventHandler)System.Delegate.Combine(OnOnGotFocusDataViewEvent, value); }
+			remove { OnOnGotFocusDataViewEvent = (iPlotLibrary.IiPlotXEvents_OnGotFocusDataViewEventHandler)System.Delegate.Remove(OnOnGotFocusDataViewEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnGotFocusLegendEventHandler OnGotFocusLegend
 		{
-			add { cv = (iPlotLibrary.IiPlotXEvents_OnGotFocusLegendEventHandler)System.Delegate.Combine(cv, value); }
-			remove { cv = (iPlotLibrary.IiPlotXEvents_OnGotFocusLegendEventHandler)System.Delegate.Remove(cv, value); }
+			add { OnOnGotFocusLegendEvent = (iPlotLibrary.IiPlotXEvents_OnGotFocusLegendEventHandler)System.Delegate.Combine(OnOnGotFocusLegendEvent, value); }
+			remove { OnOnGotFocusLegendEvent = (iPlotLibrary.IiPlotXEvents_OnGotFocusLegendEventHandler)System.Delegate.Remove(OnOnGotFocusLegendEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnLostFocusChannelEventHandler OnLostFocusChannel
 		{
-			add { cw = (iPlotLibrary.IiPlotXEvents_OnLostFocusChannelEventHandler)System.Delegate.Combine(cw, value); }
-			remove { cw = (iPlotLibrary.IiPlotXEvents_OnLostFocusChannelEventHandler)System.Delegate.Remove(cw, value); }
+			add { OnOnLostFocusChannelEvent = (iPlotLibrary.IiPlotXEvents_OnLostFocusChannelEventHandler)System.Delegate.Combine(OnOnLostFocusChannelEvent, value); }
+			remove { OnOnLostFocusChannelEvent = (iPlotLibrary.IiPlotXEvents_OnLostFocusChannelEventHandler)System.Delegate.Remove(OnOnLostFocusChannelEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnLostFocusXAxisEventHandler OnLostFocusXAxis
 		{
-			add { cx = (iPlotLibrary.IiPlotXEvents_OnLostFocusXAxisEventHandler)System.Delegate.Combine(cx, value); }
-			remove { cx = (iPlotLibrary.IiPlotXEvents_OnLostFocusXAxisEventHandler)System.Delegate.Remove(cx, value); }
+			add { OnOnLostFocusXAxisEvent = (iPlotLibrary.IiPlotXEvents_OnLostFocusXAxisEventHandler)System.Delegate.Combine(OnOnLostFocusXAxisEvent, value); }
+			remove { OnOnLostFocusXAxisEvent = (iPlotLibrary.IiPlotXEvents_OnLostFocusXAxisEventHandler)System.Delegate.Remove(OnOnLostFocusXAxisEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnLostFocusYAxisEventHandler OnLostFocusYAxis
 		{
-			add { cy = (iPlotLibrary.IiPlotXEvents_OnLostFocusYAxisEventHandler)System.Delegate.Combine(cy, value); }
-			remove { cy = (iPlotLibrary.IiPlotXEvents_OnLostFocusYAxisEventHandler)System.Delegate.Remove(cy, value); }
+			add { OnOnLostFocusYAxisEvent = (iPlotLibrary.IiPlotXEvents_OnLostFocusYAxisEventHandler)System.Delegate.Combine(OnOnLostFocusYAxisEvent, value); }
+			remove { OnOnLostFocusYAxisEvent = (iPlotLibrary.IiPlotXEvents_OnLostFocusYAxisEventHandler)System.Delegate.Remove(OnOnLostFocusYAxisEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnLostFocusDataCursorEventHandler OnLostFocusDataCursor
 		{
-			add { cz = (iPlotLibrary.IiPlotXEvents_OnLostFocusDataCursorEventHandler)System.Delegate.Combine(cz, value); }
-			remove { cz = (iPlotLibrary.IiPlotXEvents_OnLostFocusDataCursorEventHandler)System.Delegate.Remove(cz, value); }
+			add { OnOnLostFocusDataCursorEvent = (iPlotLibrary.IiPlotXEvents_OnLostFocusDataCursorEventHandler)System.Delegate.Combine(OnOnLostFocusDataCursorEvent, value); }
+			remove { OnOnLostFocusDataCursorEvent = (iPlotLibrary.IiPlotXEvents_OnLostFocusDataCursorEventHandler)System.Delegate.Remove(OnOnLostFocusDataCursorEvent, value); }
 		}
 		public event iPlotLibrary.IiPlotXEvents_OnLostFocusDataViewEventHandler OnLostFocusDataView
 		{
-			add { da = (iPlotLibrary.IiPlotXEvents_OnLostFocusDataViewEventHandler)System.Delegate.Combine(da, value); }
-			remove { da = (iPlotLibrary.IiPlotXEvents_OnLostFocusDataViewEventHandler)System.Delegate.Remove(da, value); }
+			add { OnOnLostFocusDataViewEvent = (iPlotLibrary.IiPlotXEvents_OnLostFocusDataViewEventHandler)System.Delegate.Combine(OnOnLostFocusDataViewEvent, value); }
+			remove { OnOnLostFocusDataViewEvent = (iPlotLibrary.IiPlotXEvents_OnLostFocusDataViewEventHandler)System.Delegate.Remove(OnOnLostFocusDataViewEvent, value); }
 		}
 		#endregion Events
 	}

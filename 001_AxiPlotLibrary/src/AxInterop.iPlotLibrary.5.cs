@@ -11,25 +11,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseDownAnnotationEventHandler handler = this.dc;
+                IiXYPlotXEvents_OnMouseDownAnnotationEventHandler handler = this.OnOnMouseDownAnnotation;
                 IiXYPlotXEvents_OnMouseDownAnnotationEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseDownAnnotationEventHandler eh3 = ((IiXYPlotXEvents_OnMouseDownAnnotationEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dc, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseDownAnnotation, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseDownAnnotationEventHandler handler = this.dc;
+                IiXYPlotXEvents_OnMouseDownAnnotationEventHandler handler = this.OnOnMouseDownAnnotation;
                 IiXYPlotXEvents_OnMouseDownAnnotationEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseDownAnnotationEventHandler eh3 = ((IiXYPlotXEvents_OnMouseDownAnnotationEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dc, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseDownAnnotation, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -39,25 +39,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpXAxisEventHandler handler = this.dd;
+                IiXYPlotXEvents_OnMouseUpXAxisEventHandler handler = this.OnOnMouseUpXAxis;
                 IiXYPlotXEvents_OnMouseUpXAxisEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpXAxisEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpXAxisEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dd, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpXAxis, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpXAxisEventHandler handler = this.dd;
+                IiXYPlotXEvents_OnMouseUpXAxisEventHandler handler = this.OnOnMouseUpXAxis;
                 IiXYPlotXEvents_OnMouseUpXAxisEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpXAxisEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpXAxisEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dd, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpXAxis, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -67,25 +67,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpYAxisEventHandler handler = this.de;
+                IiXYPlotXEvents_OnMouseUpYAxisEventHandler handler = this.OnOnMouseUpYAxis;
                 IiXYPlotXEvents_OnMouseUpYAxisEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpYAxisEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpYAxisEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.de, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpYAxis, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpYAxisEventHandler handler = this.de;
+                IiXYPlotXEvents_OnMouseUpYAxisEventHandler handler = this.OnOnMouseUpYAxis;
                 IiXYPlotXEvents_OnMouseUpYAxisEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpYAxisEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpYAxisEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.de, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpYAxis, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -95,25 +95,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpDataViewEventHandler handler = this.df;
+                IiXYPlotXEvents_OnMouseUpDataViewEventHandler handler = this.OnOnMouseUpDataView;
                 IiXYPlotXEvents_OnMouseUpDataViewEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpDataViewEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpDataViewEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.df, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpDataView, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpDataViewEventHandler handler = this.df;
+                IiXYPlotXEvents_OnMouseUpDataViewEventHandler handler = this.OnOnMouseUpDataView;
                 IiXYPlotXEvents_OnMouseUpDataViewEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpDataViewEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpDataViewEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.df, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpDataView, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -123,25 +123,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpLegendEventHandler handler = this.dg;
+                IiXYPlotXEvents_OnMouseUpLegendEventHandler handler = this.OnOnMouseUpLegend;
                 IiXYPlotXEvents_OnMouseUpLegendEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpLegendEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpLegendEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dg, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpLegend, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpLegendEventHandler handler = this.dg;
+                IiXYPlotXEvents_OnMouseUpLegendEventHandler handler = this.OnOnMouseUpLegend;
                 IiXYPlotXEvents_OnMouseUpLegendEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpLegendEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpLegendEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dg, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpLegend, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -151,25 +151,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpChannelEventHandler handler = this.dh;
+                IiXYPlotXEvents_OnMouseUpChannelEventHandler handler = this.OnOnMouseUpChannel;
                 IiXYPlotXEvents_OnMouseUpChannelEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpChannelEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpChannelEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dh, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpChannel, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpChannelEventHandler handler = this.dh;
+                IiXYPlotXEvents_OnMouseUpChannelEventHandler handler = this.OnOnMouseUpChannel;
                 IiXYPlotXEvents_OnMouseUpChannelEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpChannelEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpChannelEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dh, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpChannel, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -179,25 +179,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpLimitEventHandler handler = this.di;
+                IiXYPlotXEvents_OnMouseUpLimitEventHandler handler = this.OnOnMouseUpLimit;
                 IiXYPlotXEvents_OnMouseUpLimitEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpLimitEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpLimitEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.di, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpLimit, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpLimitEventHandler handler = this.di;
+                IiXYPlotXEvents_OnMouseUpLimitEventHandler handler = this.OnOnMouseUpLimit;
                 IiXYPlotXEvents_OnMouseUpLimitEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpLimitEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpLimitEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.di, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpLimit, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -207,25 +207,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler handler = this.dj;
+                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler handler = this.OnOnMouseUpDataCursor;
                 IiXYPlotXEvents_OnMouseUpDataCursorEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpDataCursorEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dj, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpDataCursor, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler handler = this.dj;
+                IiXYPlotXEvents_OnMouseUpDataCursorEventHandler handler = this.OnOnMouseUpDataCursor;
                 IiXYPlotXEvents_OnMouseUpDataCursorEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpDataCursorEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpDataCursorEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dj, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpDataCursor, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -235,25 +235,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler handler = this.dk;
+                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler handler = this.OnOnMouseUpAnnotation;
                 IiXYPlotXEvents_OnMouseUpAnnotationEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpAnnotationEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dk, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpAnnotation, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler handler = this.dk;
+                IiXYPlotXEvents_OnMouseUpAnnotationEventHandler handler = this.OnOnMouseUpAnnotation;
                 IiXYPlotXEvents_OnMouseUpAnnotationEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseUpAnnotationEventHandler eh3 = ((IiXYPlotXEvents_OnMouseUpAnnotationEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dk, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpAnnotation, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -263,25 +263,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler handler = this.dl;
+                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler handler = this.OnOnMouseMoveXAxis;
                 IiXYPlotXEvents_OnMouseMoveXAxisEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveXAxisEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dl, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveXAxis, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler handler = this.dl;
+                IiXYPlotXEvents_OnMouseMoveXAxisEventHandler handler = this.OnOnMouseMoveXAxis;
                 IiXYPlotXEvents_OnMouseMoveXAxisEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveXAxisEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveXAxisEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dl, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveXAxis, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -291,25 +291,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseMoveYAxisEventHandler handler = this.dm;
+                IiXYPlotXEvents_OnMouseMoveYAxisEventHandler handler = this.OnOnMouseMoveYAxis;
                 IiXYPlotXEvents_OnMouseMoveYAxisEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveYAxisEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveYAxisEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dm, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveYAxis, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseMoveYAxisEventHandler handler = this.dm;
+                IiXYPlotXEvents_OnMouseMoveYAxisEventHandler handler = this.OnOnMouseMoveYAxis;
                 IiXYPlotXEvents_OnMouseMoveYAxisEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveYAxisEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveYAxisEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dm, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveYAxis, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -319,25 +319,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseMoveDataViewEventHandler handler = this.dn;
+                IiXYPlotXEvents_OnMouseMoveDataViewEventHandler handler = this.OnOnMouseMoveDataView;
                 IiXYPlotXEvents_OnMouseMoveDataViewEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveDataViewEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveDataViewEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dn, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveDataView, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseMoveDataViewEventHandler handler = this.dn;
+                IiXYPlotXEvents_OnMouseMoveDataViewEventHandler handler = this.OnOnMouseMoveDataView;
                 IiXYPlotXEvents_OnMouseMoveDataViewEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveDataViewEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveDataViewEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dn, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveDataView, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -347,25 +347,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseMoveLegendEventHandler handler = this.dp;
+                IiXYPlotXEvents_OnMouseMoveLegendEventHandler handler = this.OnOnMouseMoveLegend;
                 IiXYPlotXEvents_OnMouseMoveLegendEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveLegendEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveLegendEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dp, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveLegend, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseMoveLegendEventHandler handler = this.dp;
+                IiXYPlotXEvents_OnMouseMoveLegendEventHandler handler = this.OnOnMouseMoveLegend;
                 IiXYPlotXEvents_OnMouseMoveLegendEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveLegendEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveLegendEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dp, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveLegend, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -375,25 +375,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseMoveChannelEventHandler handler = this.dq;
+                IiXYPlotXEvents_OnMouseMoveChannelEventHandler handler = this.OnOnMouseMoveChannel;
                 IiXYPlotXEvents_OnMouseMoveChannelEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveChannelEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveChannelEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dq, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveChannel, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseMoveChannelEventHandler handler = this.dq;
+                IiXYPlotXEvents_OnMouseMoveChannelEventHandler handler = this.OnOnMouseMoveChannel;
                 IiXYPlotXEvents_OnMouseMoveChannelEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveChannelEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveChannelEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dq, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveChannel, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -403,25 +403,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseMoveLimitEventHandler handler = this.dr;
+                IiXYPlotXEvents_OnMouseMoveLimitEventHandler handler = this.OnOnMouseMoveLimit;
                 IiXYPlotXEvents_OnMouseMoveLimitEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveLimitEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveLimitEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dr, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveLimit, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseMoveLimitEventHandler handler = this.dr;
+                IiXYPlotXEvents_OnMouseMoveLimitEventHandler handler = this.OnOnMouseMoveLimit;
                 IiXYPlotXEvents_OnMouseMoveLimitEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveLimitEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveLimitEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dr, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveLimit, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -431,25 +431,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseMoveDataCursorEventHandler handler = this.ds;
+                IiXYPlotXEvents_OnMouseMoveDataCursorEventHandler handler = this.OnOnMouseMoveDataCursor;
                 IiXYPlotXEvents_OnMouseMoveDataCursorEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveDataCursorEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveDataCursorEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ds, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveDataCursor, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseMoveDataCursorEventHandler handler = this.ds;
+                IiXYPlotXEvents_OnMouseMoveDataCursorEventHandler handler = this.OnOnMouseMoveDataCursor;
                 IiXYPlotXEvents_OnMouseMoveDataCursorEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveDataCursorEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveDataCursorEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ds, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveDataCursor, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -459,25 +459,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler handler = this.dt;
+                IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler handler = this.OnOnMouseMoveAnnotation;
                 IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dt, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveAnnotation, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler handler = this.dt;
+                IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler handler = this.OnOnMouseMoveAnnotation;
                 IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler eh3 = ((IiXYPlotXEvents_OnMouseMoveAnnotationEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dt, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveAnnotation, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -487,25 +487,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnDblClickXAxisEventHandler handler = this.du;
+                IiXYPlotXEvents_OnDblClickXAxisEventHandler handler = this.OnOnDblClickXAxis;
                 IiXYPlotXEvents_OnDblClickXAxisEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnDblClickXAxisEventHandler eh3 = ((IiXYPlotXEvents_OnDblClickXAxisEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.du, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickXAxis, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnDblClickXAxisEventHandler handler = this.du;
+                IiXYPlotXEvents_OnDblClickXAxisEventHandler handler = this.OnOnDblClickXAxis;
                 IiXYPlotXEvents_OnDblClickXAxisEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnDblClickXAxisEventHandler eh3 = ((IiXYPlotXEvents_OnDblClickXAxisEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.du, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickXAxis, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -515,25 +515,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnDblClickYAxisEventHandler handler = this.dv;
+                IiXYPlotXEvents_OnDblClickYAxisEventHandler handler = this.OnOnDblClickYAxis;
                 IiXYPlotXEvents_OnDblClickYAxisEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnDblClickYAxisEventHandler eh3 = ((IiXYPlotXEvents_OnDblClickYAxisEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dv, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickYAxis, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnDblClickYAxisEventHandler handler = this.dv;
+                IiXYPlotXEvents_OnDblClickYAxisEventHandler handler = this.OnOnDblClickYAxis;
                 IiXYPlotXEvents_OnDblClickYAxisEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnDblClickYAxisEventHandler eh3 = ((IiXYPlotXEvents_OnDblClickYAxisEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dv, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickYAxis, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -543,25 +543,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnDblClickDataViewEventHandler handler = this.dw;
+                IiXYPlotXEvents_OnDblClickDataViewEventHandler handler = this.OnOnDblClickDataView;
                 IiXYPlotXEvents_OnDblClickDataViewEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnDblClickDataViewEventHandler eh3 = ((IiXYPlotXEvents_OnDblClickDataViewEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dw, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickDataView, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnDblClickDataViewEventHandler handler = this.dw;
+                IiXYPlotXEvents_OnDblClickDataViewEventHandler handler = this.OnOnDblClickDataView;
                 IiXYPlotXEvents_OnDblClickDataViewEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnDblClickDataViewEventHandler eh3 = ((IiXYPlotXEvents_OnDblClickDataViewEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dw, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickDataView, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -571,25 +571,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnDblClickLegendEventHandler handler = this.dx;
+                IiXYPlotXEvents_OnDblClickLegendEventHandler handler = this.OnOnDblClickLegend;
                 IiXYPlotXEvents_OnDblClickLegendEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnDblClickLegendEventHandler eh3 = ((IiXYPlotXEvents_OnDblClickLegendEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dx, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickLegend, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnDblClickLegendEventHandler handler = this.dx;
+                IiXYPlotXEvents_OnDblClickLegendEventHandler handler = this.OnOnDblClickLegend;
                 IiXYPlotXEvents_OnDblClickLegendEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnDblClickLegendEventHandler eh3 = ((IiXYPlotXEvents_OnDblClickLegendEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dx, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickLegend, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -599,25 +599,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnDblClickChannelEventHandler handler = this.dy;
+                IiXYPlotXEvents_OnDblClickChannelEventHandler handler = this.OnOnDblClickChannel;
                 IiXYPlotXEvents_OnDblClickChannelEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnDblClickChannelEventHandler eh3 = ((IiXYPlotXEvents_OnDblClickChannelEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dy, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickChannel, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnDblClickChannelEventHandler handler = this.dy;
+                IiXYPlotXEvents_OnDblClickChannelEventHandler handler = this.OnOnDblClickChannel;
                 IiXYPlotXEvents_OnDblClickChannelEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnDblClickChannelEventHandler eh3 = ((IiXYPlotXEvents_OnDblClickChannelEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dy, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickChannel, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
@@ -627,25 +627,25 @@ namespace AxiPlotLibrary
         {
             add
             {
-                IiXYPlotXEvents_OnDblClickLimitEventHandler handler = this.dz;
+                IiXYPlotXEvents_OnDblClickLimitEventHandler handler = this.OnOnDblClickLimit;
                 IiXYPlotXEvents_OnDblClickLimitEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnDblClickLimitEventHandler eh3 = ((IiXYPlotXEvents_OnDblClickLimitEventHandler)(System.Delegate.Combine(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dz, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickLimit, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }
             remove
             {
-                IiXYPlotXEvents_OnDblClickLimitEventHandler handler = this.dz;
+                IiXYPlotXEvents_OnDblClickLimitEventHandler handler = this.OnOnDblClickLimit;
                 IiXYPlotXEvents_OnDblClickLimitEventHandler eh2;
                 do
                 {
                     eh2 = handler;
                     IiXYPlotXEvents_OnDblClickLimitEventHandler eh3 = ((IiXYPlotXEvents_OnDblClickLimitEventHandler)(System.Delegate.Remove(eh2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dz, eh3, eh2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickLimit, eh3, eh2);
                 }
                 while (((object)handler != (object)eh2));
             }

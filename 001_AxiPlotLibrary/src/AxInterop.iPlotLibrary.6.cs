@@ -36,140 +36,140 @@ namespace AxiPlotLibrary
         
         public event System.EventHandler OnAfterLoadProperties
         {
-            add { AddEventHandler(ref ez, value); }
-            remove { RemoveEventHandler(ref ez, value); }
+            add { AddEventHandler(ref OnOnAfterLoadProperties, value); }
+            remove { RemoveEventHandler(ref OnOnAfterLoadProperties, value); }
         }
         
         public event IiXYPlotXEvents_OnBeforeZoomBoxEventHandler OnBeforeZoomBox
         {
-            add { AddEventHandler(ref fa, value); }
-            remove { RemoveEventHandler(ref fa, value); }
+            add { AddEventHandler(ref OnOnBeforeZoomBox, value); }
+            remove { RemoveEventHandler(ref OnOnBeforeZoomBox, value); }
         }
         
         public event IiXYPlotXEvents_OnAnnotationCoordinatesChangeEventHandler OnAnnotationCoordinatesChange
         {
-            add { AddEventHandler(ref fb, value); }
-            remove { RemoveEventHandler(ref fb, value); }
+            add { AddEventHandler(ref OnOnAnnotationCoordinatesChange, value); }
+            remove { RemoveEventHandler(ref OnOnAnnotationCoordinatesChange, value); }
         }
         
         public event IiXYPlotXEvents_OnKeyPressEventHandler OnKeyPress
         {
-            add { AddEventHandler(ref fc, value); }
-            remove { RemoveEventHandler(ref fc, value); }
+            add { AddEventHandler(ref OnOnKeyPress, value); }
+            remove { RemoveEventHandler(ref OnOnKeyPress, value); }
         }
         
         public event IiXYPlotXEvents_OnKeyDownEventHandler OnKeyDown
         {
-            add { AddEventHandler(ref fd, value); }
-            remove { RemoveEventHandler(ref fd, value); }
+            add { AddEventHandler(ref OnOnKeyDown, value); }
+            remove { RemoveEventHandler(ref OnOnKeyDown, value); }
         }
         
         public event IiXYPlotXEvents_OnKeyUpEventHandler OnKeyUp
         {
-            add { AddEventHandler(ref fe, value); }
-            remove { RemoveEventHandler(ref fe, value); }
+            add { AddEventHandler(ref OnOnKeyUp, value); }
+            remove { RemoveEventHandler(ref OnOnKeyUp, value); }
         }
 
         public event IiXYPlotXEvents_OnAnnotationCoordinatesChangeFinishedEventHandler OnAnnotationCoordinatesChangeFinished
         {
-            add { AddEventHandler(ref ff, value); }
-            remove { RemoveEventHandler(ref ff, value); }
+            add { AddEventHandler(ref OnOnAnnotationCoordinatesChangeFinished, value); }
+            remove { RemoveEventHandler(ref OnOnAnnotationCoordinatesChangeFinished, value); }
         }
         
         public event IiXYPlotXEvents_OnGotFocusAnnotationEventHandler OnGotFocusAnnotation
         {
-            add { AddEventHandler(ref fg, value); }
-            remove { RemoveEventHandler(ref fg, value); }
+            add { AddEventHandler(ref OnOnGotFocusAnnotation, value); }
+            remove { RemoveEventHandler(ref OnOnGotFocusAnnotation, value); }
         }
         
         public event IiXYPlotXEvents_OnLostFocusAnnotationEventHandler OnLostFocusAnnotation
         {
-            add { AddEventHandler(ref fh, value); }
-            remove { RemoveEventHandler(ref fh, value); }
+            add { AddEventHandler(ref OnOnLostFocusAnnotation, value); }
+            remove { RemoveEventHandler(ref OnOnLostFocusAnnotation, value); }
         }
         
         public event IiXYPlotXEvents_OnPopupMenuChannelEventHandler OnPopupMenuChannel
         {
-            add { AddEventHandler(ref fi, value); }
-            remove { RemoveEventHandler(ref fi, value); }
+            add { AddEventHandler(ref OnOnPopupMenuChannel, value); }
+            remove { RemoveEventHandler(ref OnOnPopupMenuChannel, value); }
         }
 
         public event IiXYPlotXEvents_OnPopupMenuXAxisEventHandler OnPopupMenuXAxis
         {
-            add { AddEventHandler(ref fj, value); }
-            remove { RemoveEventHandler(ref fj, value); }
+            add { AddEventHandler(ref OnOnPopupMenuXAxis, value); }
+            remove { RemoveEventHandler(ref OnOnPopupMenuXAxis, value); }
         }
         
         public event IiXYPlotXEvents_OnPopupMenuYAxisEventHandler OnPopupMenuYAxis
         {
-            add { AddEventHandler(ref fk, value); }
-            remove { RemoveEventHandler(ref fk, value); }
+            add { AddEventHandler(ref OnOnPopupMenuYAxis, value); }
+            remove { RemoveEventHandler(ref OnOnPopupMenuYAxis, value); }
         }
         
         public event IiXYPlotXEvents_OnPopupMenuDataCursorEventHandler OnPopupMenuDataCursor
         {
-            add { AddEventHandler(ref fl, value); }
-            remove { RemoveEventHandler(ref fl, value); }
+            add { AddEventHandler(ref OnOnPopupMenuDataCursor, value); }
+            remove { RemoveEventHandler(ref OnOnPopupMenuDataCursor, value); }
         }
         
         public event IiXYPlotXEvents_OnPopupMenuDataViewEventHandler OnPopupMenuDataView
         {
-            add { AddEventHandler(ref fm, value); }
-            remove { RemoveEventHandler(ref fm, value); }
+            add { AddEventHandler(ref OnOnPopupMenuDataView, value); }
+            remove { RemoveEventHandler(ref OnOnPopupMenuDataView, value); }
         }
         
         public event IiXYPlotXEvents_OnPopupMenuLegendEventHandler OnPopupMenuLegend
         {
-            add { AddEventHandler(ref fn, value); }
-            remove { RemoveEventHandler(ref fn, value); }
+            add { AddEventHandler(ref OnOnPopupMenuLegend, value); }
+            remove { RemoveEventHandler(ref OnOnPopupMenuLegend, value); }
         }
         
         public event IiXYPlotXEvents_OnPopupMenuAnnotationEventHandler OnPopupMenuAnnotation
         {
-            add { AddEventHandler(ref fo, value); }
-            remove { RemoveEventHandler(ref fo, value); }
+            add { AddEventHandler(ref OnOnPopupMenuAnnotation, value); }
+            remove { RemoveEventHandler(ref OnOnPopupMenuAnnotation, value); }
         }
 
         public event IiXYPlotXEvents_OnPopupMenuLimitEventHandler OnPopupMenuLimit
         {
-            add { AddEventHandler(ref fp, value); }
-            remove { RemoveEventHandler(ref fp, value); }
+            add { AddEventHandler(ref OnOnPopupMenuLimit, value); }
+            remove { RemoveEventHandler(ref OnOnPopupMenuLimit, value); }
         }
         
         public event IiXYPlotXEvents_OnDataCursorCustomizeHintEventHandler OnDataCursorCustomizeHint
         {
-            add { AddEventHandler(ref fq, value); }
-            remove { RemoveEventHandler(ref fq, value); }
+            add { AddEventHandler(ref OnOnDataCursorCustomizeHint, value); }
+            remove { RemoveEventHandler(ref OnOnDataCursorCustomizeHint, value); }
         }
         
         public event IiXYPlotXEvents_OnClickXAxisEventHandler OnClickXAxis
         {
-            add { AddEventHandler(ref fr, value); }
-            remove { RemoveEventHandler(ref fr, value); }
+            add { AddEventHandler(ref OnOnClickXAxis, value); }
+            remove { RemoveEventHandler(ref OnOnClickXAxis, value); }
         }
         
         public event IiXYPlotXEvents_OnClickYAxisEventHandler OnClickYAxis
         {
-            add { AddEventHandler(ref fs, value); }
-            remove { RemoveEventHandler(ref fs, value); }
+            add { AddEventHandler(ref OnOnClickYAxis, value); }
+            remove { RemoveEventHandler(ref OnOnClickYAxis, value); }
         }
         
         public event IiXYPlotXEvents_OnClickDataViewEventHandler OnClickDataView
         {
-            add { AddEventHandler(ref ft, value); }
-            remove { RemoveEventHandler(ref ft, value); }
+            add { AddEventHandler(ref OnOnClickDataView, value); }
+            remove { RemoveEventHandler(ref OnOnClickDataView, value); }
         }
         
         public event IiXYPlotXEvents_OnClickLegendEventHandler OnClickLegend
         {
-            add { AddEventHandler(ref fu, value); }
-            remove { RemoveEventHandler(ref fu, value); }
+            add { AddEventHandler(ref OnOnClickLegend, value); }
+            remove { RemoveEventHandler(ref OnOnClickLegend, value); }
         }
         
         public event IiXYPlotXEvents_OnClickChannelEventHandler OnClickChannel
         {
-            add { AddEventHandler(ref fv, value); }
-            remove { RemoveEventHandler(ref fv, value); }
+            add { AddEventHandler(ref OnOnClickChannel, value); }
+            remove { RemoveEventHandler(ref OnOnClickChannel, value); }
         }
     }
 }

@@ -12,14 +12,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				fw = 
-				    (IiXYPlotXEvents_OnClickLimitEventHandler) System.Delegate.Combine(fw, value);
+				OnOnClickLimit = 
+				    (IiXYPlotXEvents_OnClickLimitEventHandler) System.Delegate.Combine(OnOnClickLimit, value);
 			}
 
 			remove
 			{
-				fw = 
-                    (IiXYPlotXEvents_OnClickLimitEventHandler) System.Delegate.Remove(fw, value);
+				OnOnClickLimit = 
+                    (IiXYPlotXEvents_OnClickLimitEventHandler) System.Delegate.Remove(OnOnClickLimit, value);
 			}
 		}
 
@@ -30,14 +30,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				fx = 
-				    (IiXYPlotXEvents_OnClickDataCursorEventHandler) System.Delegate.Combine(fx, value);
+				OnOnClickDataCursor = 
+				    (IiXYPlotXEvents_OnClickDataCursorEventHandler) System.Delegate.Combine(OnOnClickDataCursor, value);
 			}
 
 			remove
 			{
-				fx = 
-                    (IiXYPlotXEvents_OnClickDataCursorEventHandler) System.Delegate.Remove(fx, value);
+				OnOnClickDataCursor = 
+                    (IiXYPlotXEvents_OnClickDataCursorEventHandler) System.Delegate.Remove(OnOnClickDataCursor, value);
 			}
 		}
 
@@ -48,14 +48,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				fy = 
-				    (EventHandler) System.Delegate.Combine(fy, value);
+				OnOnClick = 
+				    (EventHandler) System.Delegate.Combine(OnOnClick, value);
 			}
 
 			remove
 			{
-				fy = 
-                    (EventHandler) System.Delegate.Remove(fy, value);
+				OnOnClick = 
+                    (EventHandler) System.Delegate.Remove(OnOnClick, value);
 			}
 		}
 
@@ -66,14 +66,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				fz = 
-				    (EventHandler) System.Delegate.Combine(fz, value);
+				OnOnDblClick = 
+				    (EventHandler) System.Delegate.Combine(OnOnDblClick, value);
 			}
 
 			remove
 			{
-				fz = 
-                    (EventHandler) System.Delegate.Remove(fz, value);
+				OnOnDblClick = 
+                    (EventHandler) System.Delegate.Remove(OnOnDblClick, value);
 			}
 		}
 
@@ -84,14 +84,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				ga = 
-				    (IiXYPlotXEvents_OnMouseDownEventHandler) System.Delegate.Combine(ga, value);
+				OnOnMouseDown = 
+				    (IiXYPlotXEvents_OnMouseDownEventHandler) System.Delegate.Combine(OnOnMouseDown, value);
 			}
 
 			remove
 			{
-				ga = 
-                    (IiXYPlotXEvents_OnMouseDownEventHandler) System.Delegate.Remove(ga, value);
+				OnOnMouseDown = 
+                    (IiXYPlotXEvents_OnMouseDownEventHandler) System.Delegate.Remove(OnOnMouseDown, value);
 			}
 		}
 
@@ -102,14 +102,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gb = 
-				    (IiXYPlotXEvents_OnMouseMoveEventHandler) System.Delegate.Combine(gb, value);
+				OnOnMouseMove = 
+				    (IiXYPlotXEvents_OnMouseMoveEventHandler) System.Delegate.Combine(OnOnMouseMove, value);
 			}
 
 			remove
 			{
-				gb = 
-                    (IiXYPlotXEvents_OnMouseMoveEventHandler) System.Delegate.Remove(gb, value);
+				OnOnMouseMove = 
+                    (IiXYPlotXEvents_OnMouseMoveEventHandler) System.Delegate.Remove(OnOnMouseMove, value);
 			}
 		}
 
@@ -120,14 +120,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gc = 
-				    (IiXYPlotXEvents_OnMouseUpEventHandler) System.Delegate.Combine(gc, value);
+				OnOnMouseUp = 
+				    (IiXYPlotXEvents_OnMouseUpEventHandler) System.Delegate.Combine(OnOnMouseUp, value);
 			}
 
 			remove
 			{
-				gc = 
-                    (IiXYPlotXEvents_OnMouseUpEventHandler) System.Delegate.Remove(gc, value);
+				OnOnMouseUp = 
+                    (IiXYPlotXEvents_OnMouseUpEventHandler) System.Delegate.Remove(OnOnMouseUp, value);
 			}
 		}
 
@@ -138,14 +138,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gd = 
-				    (IiXYPlotXEvents_OnDataCursorChangeEventHandler) System.Delegate.Combine(gd, value);
+				OnOnDataCursorChange = 
+				    (IiXYPlotXEvents_OnDataCursorChangeEventHandler) System.Delegate.Combine(OnOnDataCursorChange, value);
 			}
 
 			remove
 			{
-				gd = 
-                    (IiXYPlotXEvents_OnDataCursorChangeEventHandler) System.Delegate.Remove(gd, value);
+				OnOnDataCursorChange = 
+                    (IiXYPlotXEvents_OnDataCursorChangeEventHandler) System.Delegate.Remove(OnOnDataCursorChange, value);
 			}
 		}
 
@@ -156,14 +156,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				ge = 
-				    (IiXYPlotXEvents_OnXAxisSpanChangeEventHandler) System.Delegate.Combine(ge, value);
+				OnOnXAxisSpanChange = 
+				    (IiXYPlotXEvents_OnXAxisSpanChangeEventHandler) System.Delegate.Combine(OnOnXAxisSpanChange, value);
 			}
 
 			remove
 			{
-				ge = 
-                    (IiXYPlotXEvents_OnXAxisSpanChangeEventHandler) System.Delegate.Remove(ge, value);
+				OnOnXAxisSpanChange = 
+                    (IiXYPlotXEvents_OnXAxisSpanChangeEventHandler) System.Delegate.Remove(OnOnXAxisSpanChange, value);
 			}
 		}
 
@@ -174,14 +174,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gf = 
-				    (IiXYPlotXEvents_OnXAxisMinChangeEventHandler) System.Delegate.Combine(gf, value);
+				OnOnXAxisMinChange = 
+				    (IiXYPlotXEvents_OnXAxisMinChangeEventHandler) System.Delegate.Combine(OnOnXAxisMinChange, value);
 			}
 
 			remove
 			{
-				gf = 
-                    (IiXYPlotXEvents_OnXAxisMinChangeEventHandler) System.Delegate.Remove(gf, value);
+				OnOnXAxisMinChange = 
+                    (IiXYPlotXEvents_OnXAxisMinChangeEventHandler) System.Delegate.Remove(OnOnXAxisMinChange, value);
 			}
 		}
 
@@ -192,14 +192,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gg = 
-				    (IiXYPlotXEvents_OnYAxisSpanChangeEventHandler) System.Delegate.Combine(gg, value);
+				OnOnYAxisSpanChange = 
+				    (IiXYPlotXEvents_OnYAxisSpanChangeEventHandler) System.Delegate.Combine(OnOnYAxisSpanChange, value);
 			}
 
 			remove
 			{
-				gg = 
-                    (IiXYPlotXEvents_OnYAxisSpanChangeEventHandler) System.Delegate.Remove(gg, value);
+				OnOnYAxisSpanChange = 
+                    (IiXYPlotXEvents_OnYAxisSpanChangeEventHandler) System.Delegate.Remove(OnOnYAxisSpanChange, value);
 			}
 		}
 
@@ -210,14 +210,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gh = 
-				    (IiXYPlotXEvents_OnYAxisMinChangeEventHandler) System.Delegate.Combine(gh, value);
+				OnOnYAxisMinChange = 
+				    (IiXYPlotXEvents_OnYAxisMinChangeEventHandler) System.Delegate.Combine(OnOnYAxisMinChange, value);
 			}
 
 			remove
 			{
-				gh = 
-                    (IiXYPlotXEvents_OnYAxisMinChangeEventHandler) System.Delegate.Remove(gh, value);
+				OnOnYAxisMinChange = 
+                    (IiXYPlotXEvents_OnYAxisMinChangeEventHandler) System.Delegate.Remove(OnOnYAxisMinChange, value);
 			}
 		}
 
@@ -228,14 +228,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gi = 
-				    (IiXYPlotXEvents_OnXAxisCustomizeLabelEventHandler) System.Delegate.Combine(gi, value);
+				OnOnXAxisCustomizeLabel = 
+				    (IiXYPlotXEvents_OnXAxisCustomizeLabelEventHandler) System.Delegate.Combine(OnOnXAxisCustomizeLabel, value);
 			}
 
 			remove
 			{
-				gi = 
-                    (IiXYPlotXEvents_OnXAxisCustomizeLabelEventHandler) System.Delegate.Remove(gi, value);
+				OnOnXAxisCustomizeLabel = 
+                    (IiXYPlotXEvents_OnXAxisCustomizeLabelEventHandler) System.Delegate.Remove(OnOnXAxisCustomizeLabel, value);
 			}
 		}
 
@@ -246,14 +246,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gj = 
-				    (IiXYPlotXEvents_OnYAxisCustomizeLabelEventHandler) System.Delegate.Combine(gj, value);
+				OnOnYAxisCustomizeLabel = 
+				    (IiXYPlotXEvents_OnYAxisCustomizeLabelEventHandler) System.Delegate.Combine(OnOnYAxisCustomizeLabel, value);
 			}
 
 			remove
 			{
-				gj = 
-                    (IiXYPlotXEvents_OnYAxisCustomizeLabelEventHandler) System.Delegate.Remove(gj, value);
+				OnOnYAxisCustomizeLabel = 
+                    (IiXYPlotXEvents_OnYAxisCustomizeLabelEventHandler) System.Delegate.Remove(OnOnYAxisCustomizeLabel, value);
 			}
 		}
 
@@ -264,14 +264,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gk = 
-				    (EventHandler) System.Delegate.Combine(gk, value);
+				OnOnBeforePrint = 
+				    (EventHandler) System.Delegate.Combine(OnOnBeforePrint, value);
 			}
 
 			remove
 			{
-				gk = 
-                    (EventHandler) System.Delegate.Remove(gk, value);
+				OnOnBeforePrint = 
+                    (EventHandler) System.Delegate.Remove(OnOnBeforePrint, value);
 			}
 		}
 
@@ -282,14 +282,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gl = 
-				    (EventHandler) System.Delegate.Combine(gl, value);
+				OnOnAfterPrint = 
+				    (EventHandler) System.Delegate.Combine(OnOnAfterPrint, value);
 			}
 
 			remove
 			{
-				gl = 
-                    (EventHandler) System.Delegate.Remove(gl, value);
+				OnOnAfterPrint = 
+                    (EventHandler) System.Delegate.Remove(OnOnAfterPrint, value);
 			}
 		}
 
@@ -300,14 +300,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gm = 
-				    (IiXYPlotXEvents_OnClickDataPointEventHandler) System.Delegate.Combine(gm, value);
+				OnOnClickDataPoint = 
+				    (IiXYPlotXEvents_OnClickDataPointEventHandler) System.Delegate.Combine(OnOnClickDataPoint, value);
 			}
 
 			remove
 			{
-				gm = 
-                    (IiXYPlotXEvents_OnClickDataPointEventHandler) System.Delegate.Remove(gm, value);
+				OnOnClickDataPoint = 
+                    (IiXYPlotXEvents_OnClickDataPointEventHandler) System.Delegate.Remove(OnOnClickDataPoint, value);
 			}
 		}
 
@@ -318,14 +318,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gn = 
-				    (IiXYPlotXEvents_OnClickAnnotationEventHandler) System.Delegate.Combine(gn, value);
+				OnOnClickAnnotation = 
+				    (IiXYPlotXEvents_OnClickAnnotationEventHandler) System.Delegate.Combine(OnOnClickAnnotation, value);
 			}
 
 			remove
 			{
-				gn = 
-                    (IiXYPlotXEvents_OnClickAnnotationEventHandler) System.Delegate.Remove(gn, value);
+				OnOnClickAnnotation = 
+                    (IiXYPlotXEvents_OnClickAnnotationEventHandler) System.Delegate.Remove(OnOnClickAnnotation, value);
 			}
 		}
 
@@ -336,14 +336,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				go = 
-				    (IiXYPlotXEvents_OnGotFocusChannelEventHandler) System.Delegate.Combine(go, value);
+				OnOnGotFocusChannel = 
+				    (IiXYPlotXEvents_OnGotFocusChannelEventHandler) System.Delegate.Combine(OnOnGotFocusChannel, value);
 			}
 
 			remove
 			{
-				go = 
-                    (IiXYPlotXEvents_OnGotFocusChannelEventHandler) System.Delegate.Remove(go, value);
+				OnOnGotFocusChannel = 
+                    (IiXYPlotXEvents_OnGotFocusChannelEventHandler) System.Delegate.Remove(OnOnGotFocusChannel, value);
 			}
 		}
 
@@ -354,14 +354,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gp = 
-				    (IiXYPlotXEvents_OnGotFocusXAxisEventHandler) System.Delegate.Combine(gp, value);
+				OnOnGotFocusXAxis = 
+				    (IiXYPlotXEvents_OnGotFocusXAxisEventHandler) System.Delegate.Combine(OnOnGotFocusXAxis, value);
 			}
 
 			remove
 			{
-				gp = 
-                    (IiXYPlotXEvents_OnGotFocusXAxisEventHandler) System.Delegate.Remove(gp, value);
+				OnOnGotFocusXAxis = 
+                    (IiXYPlotXEvents_OnGotFocusXAxisEventHandler) System.Delegate.Remove(OnOnGotFocusXAxis, value);
 			}
 		}
 
@@ -372,14 +372,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gq = 
-				    (IiXYPlotXEvents_OnGotFocusYAxisEventHandler) System.Delegate.Combine(gq, value);
+				OnOnGotFocusYAxis = 
+				    (IiXYPlotXEvents_OnGotFocusYAxisEventHandler) System.Delegate.Combine(OnOnGotFocusYAxis, value);
 			}
 
 			remove
 			{
-				gq = 
-                    (IiXYPlotXEvents_OnGotFocusYAxisEventHandler) System.Delegate.Remove(gq, value);
+				OnOnGotFocusYAxis = 
+                    (IiXYPlotXEvents_OnGotFocusYAxisEventHandler) System.Delegate.Remove(OnOnGotFocusYAxis, value);
 			}
 		}
 
@@ -390,14 +390,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gr = 
-				    (IiXYPlotXEvents_OnGotFocusDataCursorEventHandler) System.Delegate.Combine(gr, value);
+				OnOnGotFocusDataCursor = 
+				    (IiXYPlotXEvents_OnGotFocusDataCursorEventHandler) System.Delegate.Combine(OnOnGotFocusDataCursor, value);
 			}
 
 			remove
 			{
-				gr = 
-                    (IiXYPlotXEvents_OnGotFocusDataCursorEventHandler) System.Delegate.Remove(gr, value);
+				OnOnGotFocusDataCursor = 
+                    (IiXYPlotXEvents_OnGotFocusDataCursorEventHandler) System.Delegate.Remove(OnOnGotFocusDataCursor, value);
 			}
 		}
 
@@ -408,14 +408,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gs = 
-				    (IiXYPlotXEvents_OnGotFocusDataViewEventHandler) System.Delegate.Combine(gs, value);
+				OnOnGotFocusDataView = 
+				    (IiXYPlotXEvents_OnGotFocusDataViewEventHandler) System.Delegate.Combine(OnOnGotFocusDataView, value);
 			}
 
 			remove
 			{
-				gs = 
-                    (IiXYPlotXEvents_OnGotFocusDataViewEventHandler) System.Delegate.Remove(gs, value);
+				OnOnGotFocusDataView = 
+                    (IiXYPlotXEvents_OnGotFocusDataViewEventHandler) System.Delegate.Remove(OnOnGotFocusDataView, value);
 			}
 		}
 
@@ -426,14 +426,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gt = 
-				    (IiXYPlotXEvents_OnGotFocusLegendEventHandler) System.Delegate.Combine(gt, value);
+				OnOnGotFocusLegend = 
+				    (IiXYPlotXEvents_OnGotFocusLegendEventHandler) System.Delegate.Combine(OnOnGotFocusLegend, value);
 			}
 
 			remove
 			{
-				gt = 
-                    (IiXYPlotXEvents_OnGotFocusLegendEventHandler) System.Delegate.Remove(gt, value);
+				OnOnGotFocusLegend = 
+                    (IiXYPlotXEvents_OnGotFocusLegendEventHandler) System.Delegate.Remove(OnOnGotFocusLegend, value);
 			}
 		}
 
@@ -444,14 +444,14 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				gu = 
-				    (IiXYPlotXEvents_OnLostFocusChannelEventHandler) System.Delegate.Combine(gu, value);
+				OnOnLostFocusChannel = 
+				    (IiXYPlotXEvents_OnLostFocusChannelEventHandler) System.Delegate.Combine(OnOnLostFocusChannel, value);
 			}
 
 			remove
 			{
-				gu = 
-                    (IiXYPlotXEvents_OnLostFocusChannelEventHandler) System.Delegate.Remove(gu, value);
+				OnOnLostFocusChannel = 
+                    (IiXYPlotXEvents_OnLostFocusChannelEventHandler) System.Delegate.Remove(OnOnLostFocusChannel, value);
 			}
 		}
 	}

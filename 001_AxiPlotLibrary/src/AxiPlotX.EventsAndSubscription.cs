@@ -8,158 +8,158 @@ namespace AxiPlotLibrary
 	{
         public event IiPlotXEvents_OnDblClickDataPointEventHandler OnDblClickDataPoint
         {
-            add { SubscribeHandler(ref ab, value); }
-            remove { UnsubscribeHandler(ref ab, value); }
+            add { SubscribeHandler(ref OnOnDblClickDataPointEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnDblClickDataPointEvent, value); }
         }
 
         public event IiPlotXEvents_OnDblClickAnnotationEventHandler OnDblClickAnnotation
         {
-            add { SubscribeHandler(ref ac, value); }
-            remove { UnsubscribeHandler(ref ac, value); }
+            add { SubscribeHandler(ref OnOnDblClickAnnotationEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnDblClickAnnotationEvent, value); }
         }
 
         public event IiPlotXEvents_OnXAxisMinSpanChangeEventHandler OnXAxisMinSpanChange
         {
-            add { SubscribeHandler(ref ad, value); }
-            remove { UnsubscribeHandler(ref ad, value); }
+            add { SubscribeHandler(ref OnOnXAxisMinSpanChangeEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnXAxisMinSpanChangeEvent, value); }
         }
 
         public event IiPlotXEvents_OnYAxisMinSpanChangeEventHandler OnYAxisMinSpanChange
         {
-            add { SubscribeHandler(ref ae, value); }
-            remove { UnsubscribeHandler(ref ae, value); }
+            add { SubscribeHandler(ref OnOnYAxisMinSpanChangeEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnYAxisMinSpanChangeEvent, value); }
         }
 
         public event System.EventHandler OnAfterSaveProperties
         {
-            add { SubscribeHandler(ref af, value); }
-            remove { UnsubscribeHandler(ref af, value); }
+            add { SubscribeHandler(ref OnOnAfterSavePropertiesEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnAfterSavePropertiesEvent, value); }
         }
 
         public event System.EventHandler OnAfterLoadData
         {
-            add { SubscribeHandler(ref ag, value); }
-            remove { UnsubscribeHandler(ref ag, value); }
+            add { SubscribeHandler(ref OnOnAfterLoadDataEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnAfterLoadDataEvent, value); }
         }
 
         public event System.EventHandler OnAfterSaveData
         {
-            add { SubscribeHandler(ref ah, value); }
-            remove { UnsubscribeHandler(ref ah, value); }
+            add { SubscribeHandler(ref OnOnAfterSaveDataEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnAfterSaveDataEvent, value); }
         }
 
         public event System.EventHandler OnAfterOpenEditor
         {
-            add { SubscribeHandler(ref ai, value); }
-            remove { UnsubscribeHandler(ref ai, value); }
+            add { SubscribeHandler(ref OnOnAfterOpenEditorEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnAfterOpenEditorEvent, value); }
         }
 
         public event System.EventHandler OnAfterCloseEditor
         {
-            add { SubscribeHandler(ref aj, value); }
-            remove { UnsubscribeHandler(ref aj, value); }
+            add { SubscribeHandler(ref OnOnAfterCloseEditorEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnAfterCloseEditorEvent, value); }
         }
 
         public event IiPlotXEvents_OnBeforeDataCursorUpdateEventHandler OnBeforeDataCursorUpdate
         {
-            add { SubscribeHandler(ref ak, value); }
-            remove { UnsubscribeHandler(ref ak, value); }
+            add { SubscribeHandler(ref OnOnBeforeDataCursorUpdateEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnBeforeDataCursorUpdateEvent, value); }
         }
 
         public event IiPlotXEvents_OnXAxisCustomizeHintEventHandler OnXAxisCustomizeHint
         {
-            add { SubscribeHandler(ref al, value); }
-            remove { UnsubscribeHandler(ref al, value); }
+            add { SubscribeHandler(ref OnOnXAxisCustomizeHintEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnXAxisCustomizeHintEvent, value); }
         }
 
         public event IiPlotXEvents_OnYAxisCustomizeHintEventHandler OnYAxisCustomizeHint
         {
-            add { SubscribeHandler(ref am, value); }
-            remove { UnsubscribeHandler(ref am, value); }
+            add { SubscribeHandler(ref OnOnYAxisCustomizeHintEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnYAxisCustomizeHintEvent, value); }
         }
 
         public event IiPlotXEvents_OnToolBarCustomizeHintEventHandler OnToolBarCustomizeHint
         {
-            add { SubscribeHandler(ref an, value); }
-            remove { UnsubscribeHandler(ref an, value); }
+            add { SubscribeHandler(ref OnOnToolBarCustomizeHintEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnToolBarCustomizeHintEvent, value); }
         }
 
         public event IiPlotXEvents_OnToolBarButtonClickEventHandler OnToolBarButtonClick
         {
-            add { SubscribeHandler(ref ao, value); }
-            remove { UnsubscribeHandler(ref ao, value); }
+            add { SubscribeHandler(ref OnOnToolBarButtonClickEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnToolBarButtonClickEvent, value); }
         }
 
         public event IiPlotXEvents_OnMouseDownXAxisEventHandler OnMouseDownXAxis
         {
-            add { SubscribeHandler(ref ap, value); }
-            remove { UnsubscribeHandler(ref ap, value); }
+            add { SubscribeHandler(ref OnOnMouseDownXAxisEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnMouseDownXAxisEvent, value); }
         }
 
         public event IiPlotXEvents_OnMouseDownYAxisEventHandler OnMouseDownYAxis
         {
-            add { SubscribeHandler(ref aq, value); }
-            remove { UnsubscribeHandler(ref aq, value); }
+            add { SubscribeHandler(ref OnOnMouseDownYAxisEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnMouseDownYAxisEvent, value); }
         }
 
         public event IiPlotXEvents_OnMouseDownDataViewEventHandler OnMouseDownDataView
         {
-            add { SubscribeHandler(ref ar, value); }
-            remove { UnsubscribeHandler(ref ar, value); }
+            add { SubscribeHandler(ref OnOnMouseDownDataViewEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnMouseDownDataViewEvent, value); }
         }
 
         public event IiPlotXEvents_OnMouseDownLegendEventHandler OnMouseDownLegend
         {
-            add { SubscribeHandler(ref at, value); }
-            remove { UnsubscribeHandler(ref at, value); }
+            add { SubscribeHandler(ref OnOnMouseDownLegendEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnMouseDownLegendEvent, value); }
         }
 
         public event IiPlotXEvents_OnMouseDownChannelEventHandler OnMouseDownChannel
         {
-            add { SubscribeHandler(ref au, value); }
-            remove { UnsubscribeHandler(ref au, value); }
+            add { SubscribeHandler(ref OnOnMouseDownChannelEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnMouseDownChannelEvent, value); }
         }
 
         public event IiPlotXEvents_OnMouseDownLimitEventHandler OnMouseDownLimit
         {
-            add { SubscribeHandler(ref av, value); }
-            remove { UnsubscribeHandler(ref av, value); }
+            add { SubscribeHandler(ref OnOnMouseDownLimitEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnMouseDownLimitEvent, value); }
         }
 
         public event IiPlotXEvents_OnMouseDownDataCursorEventHandler OnMouseDownDataCursor
         {
-            add { SubscribeHandler(ref aw, value); }
-            remove { UnsubscribeHandler(ref aw, value); }
+            add { SubscribeHandler(ref OnOnMouseDownDataCursorEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnMouseDownDataCursorEvent, value); }
         }
 
         public event IiPlotXEvents_OnLimitLine1PositionChangeEventHandler OnLimitLine1PositionChange
         {
-            add { SubscribeHandler(ref ax, value); }
-            remove { UnsubscribeHandler(ref ax, value); }
+            add { SubscribeHandler(ref OnOnLimitLine1PositionChangeEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnLimitLine1PositionChangeEvent, value); }
         }
 
         public event IiPlotXEvents_OnLimitLine2PositionChangeEventHandler OnLimitLine2PositionChange
         {
-            add { SubscribeHandler(ref ay, value); }
-            remove { UnsubscribeHandler(ref ay, value); }
+            add { SubscribeHandler(ref OnOnLimitLine2PositionChangeEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnLimitLine2PositionChangeEvent, value); }
         }
 
         public event System.EventHandler OnBeforeLoadProperties
         {
-            add { SubscribeHandler(ref az, value); }
-            remove { UnsubscribeHandler(ref az, value); }
+            add { SubscribeHandler(ref OnOnBeforeLoadPropertiesEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnBeforeLoadPropertiesEvent, value); }
         }
 
         public event System.EventHandler OnAfterLoadProperties
         {
-            add { SubscribeHandler(ref ba, value); }
-            remove { UnsubscribeHandler(ref ba, value); }
+            add { SubscribeHandler(ref OnOnAfterLoadPropertiesEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnAfterLoadPropertiesEvent, value); }
         }
 
         public event IiPlotXEvents_OnBeforeZoomBoxEventHandler OnBeforeZoomBox
         {
-            add { SubscribeHandler(ref bb, value); }
-            remove { UnsubscribeHandler(ref bb, value); }
+            add { SubscribeHandler(ref OnOnBeforeZoomBoxEvent, value); }
+            remove { UnsubscribeHandler(ref OnOnBeforeZoomBoxEvent, value); }
         }
 
         private static void SubscribeHandler<T>(ref T field, T value) where T : class

@@ -13,11 +13,11 @@ namespace AxiPlotLibrary
 		{
 			add
 			{
-				db += value;
+				OnOnLostFocusLegendEvent += value;
 			}
 			remove
 			{
-				db -= value;
+				OnOnLostFocusLegendEvent -= value;
 			}
 		}
 

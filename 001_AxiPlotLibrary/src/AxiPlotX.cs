@@ -10,26 +10,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseDownAnnotationEventHandler handler;
-                handler = this.a;
+                handler = this.OnOnMouseDownAnnotationEvent;
                 IiPlotXEvents_OnMouseDownAnnotationEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseDownAnnotationEventHandler combinedHandler = (IiPlotXEvents_OnMouseDownAnnotationEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.a, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseDownAnnotationEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseDownAnnotationEventHandler handler;
-                handler = this.a;
+                handler = this.OnOnMouseDownAnnotationEvent;
                 IiPlotXEvents_OnMouseDownAnnotationEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseDownAnnotationEventHandler removedHandler = (IiPlotXEvents_OnMouseDownAnnotationEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.a, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseDownAnnotationEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -40,26 +40,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseUpXAxisEventHandler handler;
-                handler = this.b;
+                handler = this.OnOnMouseUpXAxisEvent;
                 IiPlotXEvents_OnMouseUpXAxisEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpXAxisEventHandler combinedHandler = (IiPlotXEvents_OnMouseUpXAxisEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.b, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpXAxisEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseUpXAxisEventHandler handler;
-                handler = this.b;
+                handler = this.OnOnMouseUpXAxisEvent;
                 IiPlotXEvents_OnMouseUpXAxisEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpXAxisEventHandler removedHandler = (IiPlotXEvents_OnMouseUpXAxisEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.b, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpXAxisEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -70,26 +70,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseUpYAxisEventHandler handler;
-                handler = this.c;
+                handler = this.OnOnMouseUpYAxisEvent;
                 IiPlotXEvents_OnMouseUpYAxisEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpYAxisEventHandler combinedHandler = (IiPlotXEvents_OnMouseUpYAxisEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.c, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpYAxisEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseUpYAxisEventHandler handler;
-                handler = this.c;
+                handler = this.OnOnMouseUpYAxisEvent;
                 IiPlotXEvents_OnMouseUpYAxisEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpYAxisEventHandler removedHandler = (IiPlotXEvents_OnMouseUpYAxisEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.c, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpYAxisEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -100,26 +100,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseUpDataViewEventHandler handler;
-                handler = this.d;
+                handler = this.OnOnMouseUpDataViewEvent;
                 IiPlotXEvents_OnMouseUpDataViewEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpDataViewEventHandler combinedHandler = (IiPlotXEvents_OnMouseUpDataViewEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.d, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpDataViewEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseUpDataViewEventHandler handler;
-                handler = this.d;
+                handler = this.OnOnMouseUpDataViewEvent;
                 IiPlotXEvents_OnMouseUpDataViewEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpDataViewEventHandler removedHandler = (IiPlotXEvents_OnMouseUpDataViewEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.d, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpDataViewEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -130,26 +130,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseUpLegendEventHandler handler;
-                handler = this.f;
+                handler = this.OnOnMouseUpLegendEvent;
                 IiPlotXEvents_OnMouseUpLegendEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpLegendEventHandler combinedHandler = (IiPlotXEvents_OnMouseUpLegendEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.f, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpLegendEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseUpLegendEventHandler handler;
-                handler = this.f;
+                handler = this.OnOnMouseUpLegendEvent;
                 IiPlotXEvents_OnMouseUpLegendEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpLegendEventHandler removedHandler = (IiPlotXEvents_OnMouseUpLegendEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.f, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpLegendEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -160,26 +160,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseUpChannelEventHandler handler;
-                handler = this.g;
+                handler = this.OnOnMouseUpChannelEvent;
                 IiPlotXEvents_OnMouseUpChannelEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpChannelEventHandler combinedHandler = (IiPlotXEvents_OnMouseUpChannelEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.g, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpChannelEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseUpChannelEventHandler handler;
-                handler = this.g;
+                handler = this.OnOnMouseUpChannelEvent;
                 IiPlotXEvents_OnMouseUpChannelEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpChannelEventHandler removedHandler = (IiPlotXEvents_OnMouseUpChannelEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.g, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpChannelEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -190,26 +190,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseUpLimitEventHandler handler;
-                handler = this.h;
+                handler = this.OnOnMouseUpLimitEvent;
                 IiPlotXEvents_OnMouseUpLimitEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpLimitEventHandler combinedHandler = (IiPlotXEvents_OnMouseUpLimitEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.h, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpLimitEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseUpLimitEventHandler handler;
-                handler = this.h;
+                handler = this.OnOnMouseUpLimitEvent;
                 IiPlotXEvents_OnMouseUpLimitEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpLimitEventHandler removedHandler = (IiPlotXEvents_OnMouseUpLimitEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.h, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpLimitEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -220,26 +220,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseUpDataCursorEventHandler handler;
-                handler = this.i;
+                handler = this.OnOnMouseUpDataCursorEvent;
                 IiPlotXEvents_OnMouseUpDataCursorEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpDataCursorEventHandler combinedHandler = (IiPlotXEvents_OnMouseUpDataCursorEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.i, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpDataCursorEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseUpDataCursorEventHandler handler;
-                handler = this.i;
+                handler = this.OnOnMouseUpDataCursorEvent;
                 IiPlotXEvents_OnMouseUpDataCursorEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpDataCursorEventHandler removedHandler = (IiPlotXEvents_OnMouseUpDataCursorEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.i, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpDataCursorEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -250,26 +250,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseUpAnnotationEventHandler handler;
-                handler = this.j;
+                handler = this.OnOnMouseUpAnnotationEvent;
                 IiPlotXEvents_OnMouseUpAnnotationEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpAnnotationEventHandler combinedHandler = (IiPlotXEvents_OnMouseUpAnnotationEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.j, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpAnnotationEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseUpAnnotationEventHandler handler;
-                handler = this.j;
+                handler = this.OnOnMouseUpAnnotationEvent;
                 IiPlotXEvents_OnMouseUpAnnotationEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseUpAnnotationEventHandler removedHandler = (IiPlotXEvents_OnMouseUpAnnotationEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.j, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseUpAnnotationEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -280,26 +280,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseMoveXAxisEventHandler handler;
-                handler = this.k;
+                handler = this.OnOnMouseMoveXAxisEvent;
                 IiPlotXEvents_OnMouseMoveXAxisEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveXAxisEventHandler combinedHandler = (IiPlotXEvents_OnMouseMoveXAxisEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.k, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveXAxisEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseMoveXAxisEventHandler handler;
-                handler = this.k;
+                handler = this.OnOnMouseMoveXAxisEvent;
                 IiPlotXEvents_OnMouseMoveXAxisEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveXAxisEventHandler removedHandler = (IiPlotXEvents_OnMouseMoveXAxisEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.k, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveXAxisEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -310,26 +310,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseMoveYAxisEventHandler handler;
-                handler = this.l;
+                handler = this.OnOnMouseMoveYAxisEvent;
                 IiPlotXEvents_OnMouseMoveYAxisEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveYAxisEventHandler combinedHandler = (IiPlotXEvents_OnMouseMoveYAxisEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.l, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveYAxisEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseMoveYAxisEventHandler handler;
-                handler = this.l;
+                handler = this.OnOnMouseMoveYAxisEvent;
                 IiPlotXEvents_OnMouseMoveYAxisEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveYAxisEventHandler removedHandler = (IiPlotXEvents_OnMouseMoveYAxisEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.l, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveYAxisEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -340,26 +340,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseMoveDataViewEventHandler handler;
-                handler = this.m;
+                handler = this.OnOnMouseMoveDataViewEvent;
                 IiPlotXEvents_OnMouseMoveDataViewEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveDataViewEventHandler combinedHandler = (IiPlotXEvents_OnMouseMoveDataViewEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.m, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveDataViewEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseMoveDataViewEventHandler handler;
-                handler = this.m;
+                handler = this.OnOnMouseMoveDataViewEvent;
                 IiPlotXEvents_OnMouseMoveDataViewEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveDataViewEventHandler removedHandler = (IiPlotXEvents_OnMouseMoveDataViewEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.m, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveDataViewEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -370,26 +370,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseMoveLegendEventHandler handler;
-                handler = this.n;
+                handler = this.OnOnMouseMoveLegendEvent;
                 IiPlotXEvents_OnMouseMoveLegendEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveLegendEventHandler combinedHandler = (IiPlotXEvents_OnMouseMoveLegendEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.n, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveLegendEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseMoveLegendEventHandler handler;
-                handler = this.n;
+                handler = this.OnOnMouseMoveLegendEvent;
                 IiPlotXEvents_OnMouseMoveLegendEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveLegendEventHandler removedHandler = (IiPlotXEvents_OnMouseMoveLegendEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.n, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveLegendEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -400,26 +400,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseMoveChannelEventHandler handler;
-                handler = this.o;
+                handler = this.OnOnMouseMoveChannelEvent;
                 IiPlotXEvents_OnMouseMoveChannelEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveChannelEventHandler combinedHandler = (IiPlotXEvents_OnMouseMoveChannelEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.o, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveChannelEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseMoveChannelEventHandler handler;
-                handler = this.o;
+                handler = this.OnOnMouseMoveChannelEvent;
                 IiPlotXEvents_OnMouseMoveChannelEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveChannelEventHandler removedHandler = (IiPlotXEvents_OnMouseMoveChannelEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.o, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveChannelEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -430,26 +430,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseMoveLimitEventHandler handler;
-                handler = this.p;
+                handler = this.OnOnMouseMoveLimitEvent;
                 IiPlotXEvents_OnMouseMoveLimitEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveLimitEventHandler combinedHandler = (IiPlotXEvents_OnMouseMoveLimitEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.p, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveLimitEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseMoveLimitEventHandler handler;
-                handler = this.p;
+                handler = this.OnOnMouseMoveLimitEvent;
                 IiPlotXEvents_OnMouseMoveLimitEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveLimitEventHandler removedHandler = (IiPlotXEvents_OnMouseMoveLimitEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.p, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveLimitEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -460,26 +460,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseMoveDataCursorEventHandler handler;
-                handler = this.q;
+                handler = this.OnOnMouseMoveDataCursorEvent;
                 IiPlotXEvents_OnMouseMoveDataCursorEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveDataCursorEventHandler combinedHandler = (IiPlotXEvents_OnMouseMoveDataCursorEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.q, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveDataCursorEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseMoveDataCursorEventHandler handler;
-                handler = this.q;
+                handler = this.OnOnMouseMoveDataCursorEvent;
                 IiPlotXEvents_OnMouseMoveDataCursorEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveDataCursorEventHandler removedHandler = (IiPlotXEvents_OnMouseMoveDataCursorEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.q, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveDataCursorEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -490,26 +490,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnMouseMoveAnnotationEventHandler handler;
-                handler = this.r;
+                handler = this.OnOnMouseMoveAnnotationEvent;
                 IiPlotXEvents_OnMouseMoveAnnotationEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveAnnotationEventHandler combinedHandler = (IiPlotXEvents_OnMouseMoveAnnotationEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.r, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveAnnotationEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnMouseMoveAnnotationEventHandler handler;
-                handler = this.r;
+                handler = this.OnOnMouseMoveAnnotationEvent;
                 IiPlotXEvents_OnMouseMoveAnnotationEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnMouseMoveAnnotationEventHandler removedHandler = (IiPlotXEvents_OnMouseMoveAnnotationEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.r, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnMouseMoveAnnotationEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -520,26 +520,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnDblClickXAxisEventHandler handler;
-                handler = this.s;
+                handler = this.OnOnDblClickXAxisEvent;
                 IiPlotXEvents_OnDblClickXAxisEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickXAxisEventHandler combinedHandler = (IiPlotXEvents_OnDblClickXAxisEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.s, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickXAxisEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnDblClickXAxisEventHandler handler;
-                handler = this.s;
+                handler = this.OnOnDblClickXAxisEvent;
                 IiPlotXEvents_OnDblClickXAxisEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickXAxisEventHandler removedHandler = (IiPlotXEvents_OnDblClickXAxisEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.s, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickXAxisEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -550,26 +550,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnDblClickYAxisEventHandler handler;
-                handler = this.t;
+                handler = this.OnOnDblClickYAxisEvent;
                 IiPlotXEvents_OnDblClickYAxisEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickYAxisEventHandler combinedHandler = (IiPlotXEvents_OnDblClickYAxisEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.t, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickYAxisEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnDblClickYAxisEventHandler handler;
-                handler = this.t;
+                handler = this.OnOnDblClickYAxisEvent;
                 IiPlotXEvents_OnDblClickYAxisEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickYAxisEventHandler removedHandler = (IiPlotXEvents_OnDblClickYAxisEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.t, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickYAxisEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -580,26 +580,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnDblClickDataViewEventHandler handler;
-                handler = this.u;
+                handler = this.OnOnDblClickDataViewEvent;
                 IiPlotXEvents_OnDblClickDataViewEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickDataViewEventHandler combinedHandler = (IiPlotXEvents_OnDblClickDataViewEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.u, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickDataViewEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnDblClickDataViewEventHandler handler;
-                handler = this.u;
+                handler = this.OnOnDblClickDataViewEvent;
                 IiPlotXEvents_OnDblClickDataViewEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickDataViewEventHandler removedHandler = (IiPlotXEvents_OnDblClickDataViewEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.u, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickDataViewEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -610,26 +610,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnDblClickLegendEventHandler handler;
-                handler = this.v;
+                handler = this.OnOnDblClickLegendEvent;
                 IiPlotXEvents_OnDblClickLegendEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickLegendEventHandler combinedHandler = (IiPlotXEvents_OnDblClickLegendEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickLegendEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnDblClickLegendEventHandler handler;
-                handler = this.v;
+                handler = this.OnOnDblClickLegendEvent;
                 IiPlotXEvents_OnDblClickLegendEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickLegendEventHandler removedHandler = (IiPlotXEvents_OnDblClickLegendEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickLegendEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -640,26 +640,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnDblClickChannelEventHandler handler;
-                handler = this.w;
+                handler = this.OnOnDblClickChannelEvent;
                 IiPlotXEvents_OnDblClickChannelEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickChannelEventHandler combinedHandler = (IiPlotXEvents_OnDblClickChannelEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.w, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickChannelEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnDblClickChannelEventHandler handler;
-                handler = this.w;
+                handler = this.OnOnDblClickChannelEvent;
                 IiPlotXEvents_OnDblClickChannelEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickChannelEventHandler removedHandler = (IiPlotXEvents_OnDblClickChannelEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.w, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickChannelEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -670,26 +670,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnDblClickLimitEventHandler handler;
-                handler = this.z;
+                handler = this.OnOnDblClickLimitEvent;
                 IiPlotXEvents_OnDblClickLimitEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickLimitEventHandler combinedHandler = (IiPlotXEvents_OnDblClickLimitEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.z, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickLimitEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnDblClickLimitEventHandler handler;
-                handler = this.z;
+                handler = this.OnOnDblClickLimitEvent;
                 IiPlotXEvents_OnDblClickLimitEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickLimitEventHandler removedHandler = (IiPlotXEvents_OnDblClickLimitEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.z, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickLimitEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
@@ -700,26 +700,26 @@ namespace AxiPlotLibrary
             add
             {
                 IiPlotXEvents_OnDblClickDataCursorEventHandler handler;
-                handler = this.aa;
+                handler = this.OnOnDblClickDataCursorEvent;
                 IiPlotXEvents_OnDblClickDataCursorEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickDataCursorEventHandler combinedHandler = (IiPlotXEvents_OnDblClickDataCursorEventHandler)System.Delegate.Combine(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aa, combinedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickDataCursorEvent, combinedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }
             remove
             {
                 IiPlotXEvents_OnDblClickDataCursorEventHandler handler;
-                handler = this.aa;
+                handler = this.OnOnDblClickDataCursorEvent;
                 IiPlotXEvents_OnDblClickDataCursorEventHandler currentHandler;
                 do
                 {
                     currentHandler = handler;
                     IiPlotXEvents_OnDblClickDataCursorEventHandler removedHandler = (IiPlotXEvents_OnDblClickDataCursorEventHandler)System.Delegate.Remove(currentHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aa, removedHandler, currentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnOnDblClickDataCursorEvent, removedHandler, currentHandler);
                 }
                 while ((object)handler != (object)currentHandler);
             }

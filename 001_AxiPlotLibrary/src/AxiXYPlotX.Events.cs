@@ -11,28 +11,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnDblClickDataCursorEventHandler eventHandler = ea;
+				IiXYPlotXEvents_OnDblClickDataCursorEventHandler eventHandler = OnOnDblClickDataCursor;
 				IiXYPlotXEvents_OnDblClickDataCursorEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnDblClickDataCursorEventHandler eventHandler_New = (IiXYPlotXEvents_OnDblClickDataCursorEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ea, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnDblClickDataCursor, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnDblClickDataCursorEventHandler eventHandler = ea;
+				IiXYPlotXEvents_OnDblClickDataCursorEventHandler eventHandler = OnOnDblClickDataCursor;
 				IiXYPlotXEvents_OnDblClickDataCursorEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnDblClickDataCursorEventHandler eventHandler_New = (IiXYPlotXEvents_OnDblClickDataCursorEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ea, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnDblClickDataCursor, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -42,28 +42,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnDblClickDataPointEventHandler eventHandler = eb;
+				IiXYPlotXEvents_OnDblClickDataPointEventHandler eventHandler = OnOnDblClickDataPoint;
 				IiXYPlotXEvents_OnDblClickDataPointEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnDblClickDataPointEventHandler eventHandler_New = (IiXYPlotXEvents_OnDblClickDataPointEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref eb, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnDblClickDataPoint, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnDblClickDataPointEventHandler eventHandler = eb;
+				IiXYPlotXEvents_OnDblClickDataPointEventHandler eventHandler = OnOnDblClickDataPoint;
 				IiXYPlotXEvents_OnDblClickDataPointEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnDblClickDataPointEventHandler eventHandler_New = (IiXYPlotXEvents_OnDblClickDataPointEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref eb, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnDblClickDataPoint, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -73,28 +73,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnDblClickAnnotationEventHandler eventHandler = ec;
+				IiXYPlotXEvents_OnDblClickAnnotationEventHandler eventHandler = OnOnDblClickAnnotation;
 				IiXYPlotXEvents_OnDblClickAnnotationEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnDblClickAnnotationEventHandler eventHandler_New = (IiXYPlotXEvents_OnDblClickAnnotationEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ec, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnDblClickAnnotation, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnDblClickAnnotationEventHandler eventHandler = ec;
+				IiXYPlotXEvents_OnDblClickAnnotationEventHandler eventHandler = OnOnDblClickAnnotation;
 				IiXYPlotXEvents_OnDblClickAnnotationEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnDblClickAnnotationEventHandler eventHandler_New = (IiXYPlotXEvents_OnDblClickAnnotationEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ec, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnDblClickAnnotation, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -104,28 +104,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnXAxisMinSpanChangeEventHandler eventHandler = ed;
+				IiXYPlotXEvents_OnXAxisMinSpanChangeEventHandler eventHandler = OnOnXAxisMinSpanChange;
 				IiXYPlotXEvents_OnXAxisMinSpanChangeEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnXAxisMinSpanChangeEventHandler eventHandler_New = (IiXYPlotXEvents_OnXAxisMinSpanChangeEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ed, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnXAxisMinSpanChange, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnXAxisMinSpanChangeEventHandler eventHandler = ed;
+				IiXYPlotXEvents_OnXAxisMinSpanChangeEventHandler eventHandler = OnOnXAxisMinSpanChange;
 				IiXYPlotXEvents_OnXAxisMinSpanChangeEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnXAxisMinSpanChangeEventHandler eventHandler_New = (IiXYPlotXEvents_OnXAxisMinSpanChangeEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ed, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnXAxisMinSpanChange, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -135,28 +135,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnYAxisMinSpanChangeEventHandler eventHandler = ee;
+				IiXYPlotXEvents_OnYAxisMinSpanChangeEventHandler eventHandler = OnOnYAxisMinSpanChange;
 				IiXYPlotXEvents_OnYAxisMinSpanChangeEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnYAxisMinSpanChangeEventHandler eventHandler_New = (IiXYPlotXEvents_OnYAxisMinSpanChangeEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ee, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnYAxisMinSpanChange, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnYAxisMinSpanChangeEventHandler eventHandler = ee;
+				IiXYPlotXEvents_OnYAxisMinSpanChangeEventHandler eventHandler = OnOnYAxisMinSpanChange;
 				IiXYPlotXEvents_OnYAxisMinSpanChangeEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnYAxisMinSpanChangeEventHandler eventHandler_New = (IiXYPlotXEvents_OnYAxisMinSpanChangeEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ee, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnYAxisMinSpanChange, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -166,28 +166,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				System.EventHandler eventHandler = ef;
+				System.EventHandler eventHandler = OnOnAfterSaveProperties;
 				System.EventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					System.EventHandler eventHandler_New = (System.EventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ef, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnAfterSaveProperties, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				System.EventHandler eventHandler = ef;
+				System.EventHandler eventHandler = OnOnAfterSaveProperties;
 				System.EventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					System.EventHandler eventHandler_New = (System.EventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ef, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnAfterSaveProperties, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -197,28 +197,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				System.EventHandler eventHandler = eg;
+				System.EventHandler eventHandler = OnOnAfterLoadData;
 				System.EventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					System.EventHandler eventHandler_New = (System.EventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref eg, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnAfterLoadData, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				System.EventHandler eventHandler = eg;
+				System.EventHandler eventHandler = OnOnAfterLoadData;
 				System.EventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					System.EventHandler eventHandler_New = (System.EventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref eg, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnAfterLoadData, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -228,28 +228,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				System.EventHandler eventHandler = eh;
+				System.EventHandler eventHandler = OnOnAfterSaveData;
 				System.EventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					System.EventHandler eventHandler_New = (System.EventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref eh, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnAfterSaveData, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				System.EventHandler eventHandler = eh;
+				System.EventHandler eventHandler = OnOnAfterSaveData;
 				System.EventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					System.EventHandler eventHandler_New = (System.EventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref eh, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnAfterSaveData, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -259,28 +259,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				System.EventHandler eventHandler = ei;
+				System.EventHandler eventHandler = OnOnAfterOpenEditor;
 				System.EventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					System.EventHandler eventHandler_New = (System.EventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ei, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnAfterOpenEditor, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				System.EventHandler eventHandler = ei;
+				System.EventHandler eventHandler = OnOnAfterOpenEditor;
 				System.EventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					System.EventHandler eventHandler_New = (System.EventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ei, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnAfterOpenEditor, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -290,28 +290,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				System.EventHandler eventHandler = ej;
+				System.EventHandler eventHandler = OnOnAfterCloseEditor;
 				System.EventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					System.EventHandler eventHandler_New = (System.EventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ej, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnAfterCloseEditor, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				System.EventHandler eventHandler = ej;
+				System.EventHandler eventHandler = OnOnAfterCloseEditor;
 				System.EventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					System.EventHandler eventHandler_New = (System.EventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ej, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnAfterCloseEditor, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -321,28 +321,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnBeforeDataCursorUpdateEventHandler eventHandler = ek;
+				IiXYPlotXEvents_OnBeforeDataCursorUpdateEventHandler eventHandler = OnOnBeforeDataCursorUpdate;
 				IiXYPlotXEvents_OnBeforeDataCursorUpdateEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnBeforeDataCursorUpdateEventHandler eventHandler_New = (IiXYPlotXEvents_OnBeforeDataCursorUpdateEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ek, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnBeforeDataCursorUpdate, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnBeforeDataCursorUpdateEventHandler eventHandler = ek;
+				IiXYPlotXEvents_OnBeforeDataCursorUpdateEventHandler eventHandler = OnOnBeforeDataCursorUpdate;
 				IiXYPlotXEvents_OnBeforeDataCursorUpdateEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnBeforeDataCursorUpdateEventHandler eventHandler_New = (IiXYPlotXEvents_OnBeforeDataCursorUpdateEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ek, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnBeforeDataCursorUpdate, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -352,28 +352,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnXAxisCustomizeHintEventHandler eventHandler = el;
+				IiXYPlotXEvents_OnXAxisCustomizeHintEventHandler eventHandler = OnOnXAxisCustomizeHint;
 				IiXYPlotXEvents_OnXAxisCustomizeHintEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnXAxisCustomizeHintEventHandler eventHandler_New = (IiXYPlotXEvents_OnXAxisCustomizeHintEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref el, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnXAxisCustomizeHint, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnXAxisCustomizeHintEventHandler eventHandler = el;
+				IiXYPlotXEvents_OnXAxisCustomizeHintEventHandler eventHandler = OnOnXAxisCustomizeHint;
 				IiXYPlotXEvents_OnXAxisCustomizeHintEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnXAxisCustomizeHintEventHandler eventHandler_New = (IiXYPlotXEvents_OnXAxisCustomizeHintEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref el, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnXAxisCustomizeHint, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -383,28 +383,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnYAxisCustomizeHintEventHandler eventHandler = em;
+				IiXYPlotXEvents_OnYAxisCustomizeHintEventHandler eventHandler = OnOnYAxisCustomizeHint;
 				IiXYPlotXEvents_OnYAxisCustomizeHintEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnYAxisCustomizeHintEventHandler eventHandler_New = (IiXYPlotXEvents_OnYAxisCustomizeHintEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref em, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnYAxisCustomizeHint, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnYAxisCustomizeHintEventHandler eventHandler = em;
+				IiXYPlotXEvents_OnYAxisCustomizeHintEventHandler eventHandler = OnOnYAxisCustomizeHint;
 				IiXYPlotXEvents_OnYAxisCustomizeHintEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnYAxisCustomizeHintEventHandler eventHandler_New = (IiXYPlotXEvents_OnYAxisCustomizeHintEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref em, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnYAxisCustomizeHint, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -414,28 +414,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnToolBarCustomizeHintEventHandler eventHandler = en;
+				IiXYPlotXEvents_OnToolBarCustomizeHintEventHandler eventHandler = OnOnToolBarCustomizeHint;
 				IiXYPlotXEvents_OnToolBarCustomizeHintEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnToolBarCustomizeHintEventHandler eventHandler_New = (IiXYPlotXEvents_OnToolBarCustomizeHintEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref en, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnToolBarCustomizeHint, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnToolBarCustomizeHintEventHandler eventHandler = en;
+				IiXYPlotXEvents_OnToolBarCustomizeHintEventHandler eventHandler = OnOnToolBarCustomizeHint;
 				IiXYPlotXEvents_OnToolBarCustomizeHintEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnToolBarCustomizeHintEventHandler eventHandler_New = (IiXYPlotXEvents_OnToolBarCustomizeHintEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref en, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnToolBarCustomizeHint, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -445,28 +445,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnToolBarButtonClickEventHandler eventHandler = eo;
+				IiXYPlotXEvents_OnToolBarButtonClickEventHandler eventHandler = OnOnToolBarButtonClick;
 				IiXYPlotXEvents_OnToolBarButtonClickEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnToolBarButtonClickEventHandler eventHandler_New = (IiXYPlotXEvents_OnToolBarButtonClickEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref eo, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnToolBarButtonClick, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnToolBarButtonClickEventHandler eventHandler = eo;
+				IiXYPlotXEvents_OnToolBarButtonClickEventHandler eventHandler = OnOnToolBarButtonClick;
 				IiXYPlotXEvents_OnToolBarButtonClickEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnToolBarButtonClickEventHandler eventHandler_New = (IiXYPlotXEvents_OnToolBarButtonClickEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref eo, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnToolBarButtonClick, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -476,28 +476,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnMouseDownXAxisEventHandler eventHandler = ep;
+				IiXYPlotXEvents_OnMouseDownXAxisEventHandler eventHandler = OnOnMouseDownXAxis;
 				IiXYPlotXEvents_OnMouseDownXAxisEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownXAxisEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownXAxisEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ep, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownXAxis, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnMouseDownXAxisEventHandler eventHandler = ep;
+				IiXYPlotXEvents_OnMouseDownXAxisEventHandler eventHandler = OnOnMouseDownXAxis;
 				IiXYPlotXEvents_OnMouseDownXAxisEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownXAxisEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownXAxisEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ep, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownXAxis, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -507,28 +507,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnMouseDownYAxisEventHandler eventHandler = eq;
+				IiXYPlotXEvents_OnMouseDownYAxisEventHandler eventHandler = OnOnMouseDownYAxis;
 				IiXYPlotXEvents_OnMouseDownYAxisEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownYAxisEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownYAxisEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref eq, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownYAxis, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnMouseDownYAxisEventHandler eventHandler = eq;
+				IiXYPlotXEvents_OnMouseDownYAxisEventHandler eventHandler = OnOnMouseDownYAxis;
 				IiXYPlotXEvents_OnMouseDownYAxisEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownYAxisEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownYAxisEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref eq, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownYAxis, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -538,28 +538,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnMouseDownDataViewEventHandler eventHandler = er;
+				IiXYPlotXEvents_OnMouseDownDataViewEventHandler eventHandler = OnOnMouseDownDataView;
 				IiXYPlotXEvents_OnMouseDownDataViewEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownDataViewEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownDataViewEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref er, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownDataView, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnMouseDownDataViewEventHandler eventHandler = er;
+				IiXYPlotXEvents_OnMouseDownDataViewEventHandler eventHandler = OnOnMouseDownDataView;
 				IiXYPlotXEvents_OnMouseDownDataViewEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownDataViewEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownDataViewEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref er, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownDataView, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -569,28 +569,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnMouseDownLegendEventHandler eventHandler = es;
+				IiXYPlotXEvents_OnMouseDownLegendEventHandler eventHandler = OnOnMouseDownLegend;
 				IiXYPlotXEvents_OnMouseDownLegendEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownLegendEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownLegendEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref es, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownLegend, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnMouseDownLegendEventHandler eventHandler = es;
+				IiXYPlotXEvents_OnMouseDownLegendEventHandler eventHandler = OnOnMouseDownLegend;
 				IiXYPlotXEvents_OnMouseDownLegendEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownLegendEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownLegendEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref es, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownLegend, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -600,28 +600,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnMouseDownChannelEventHandler eventHandler = et;
+				IiXYPlotXEvents_OnMouseDownChannelEventHandler eventHandler = OnOnMouseDownChannel;
 				IiXYPlotXEvents_OnMouseDownChannelEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownChannelEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownChannelEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref et, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownChannel, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnMouseDownChannelEventHandler eventHandler = et;
+				IiXYPlotXEvents_OnMouseDownChannelEventHandler eventHandler = OnOnMouseDownChannel;
 				IiXYPlotXEvents_OnMouseDownChannelEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownChannelEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownChannelEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref et, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownChannel, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -631,28 +631,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnMouseDownLimitEventHandler eventHandler = eu;
+				IiXYPlotXEvents_OnMouseDownLimitEventHandler eventHandler = OnOnMouseDownLimit;
 				IiXYPlotXEvents_OnMouseDownLimitEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownLimitEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownLimitEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref eu, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownLimit, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnMouseDownLimitEventHandler eventHandler = eu;
+				IiXYPlotXEvents_OnMouseDownLimitEventHandler eventHandler = OnOnMouseDownLimit;
 				IiXYPlotXEvents_OnMouseDownLimitEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownLimitEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownLimitEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref eu, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownLimit, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -662,28 +662,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnMouseDownDataCursorEventHandler eventHandler = ev;
+				IiXYPlotXEvents_OnMouseDownDataCursorEventHandler eventHandler = OnOnMouseDownDataCursor;
 				IiXYPlotXEvents_OnMouseDownDataCursorEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownDataCursorEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownDataCursorEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ev, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownDataCursor, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnMouseDownDataCursorEventHandler eventHandler = ev;
+				IiXYPlotXEvents_OnMouseDownDataCursorEventHandler eventHandler = OnOnMouseDownDataCursor;
 				IiXYPlotXEvents_OnMouseDownDataCursorEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnMouseDownDataCursorEventHandler eventHandler_New = (IiXYPlotXEvents_OnMouseDownDataCursorEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ev, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnMouseDownDataCursor, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -693,28 +693,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnLimitLine1PositionChangeEventHandler eventHandler = ew;
+				IiXYPlotXEvents_OnLimitLine1PositionChangeEventHandler eventHandler = OnOnLimitLine1PositionChange;
 				IiXYPlotXEvents_OnLimitLine1PositionChangeEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnLimitLine1PositionChangeEventHandler eventHandler_New = (IiXYPlotXEvents_OnLimitLine1PositionChangeEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ew, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnLimitLine1PositionChange, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnLimitLine1PositionChangeEventHandler eventHandler = ew;
+				IiXYPlotXEvents_OnLimitLine1PositionChangeEventHandler eventHandler = OnOnLimitLine1PositionChange;
 				IiXYPlotXEvents_OnLimitLine1PositionChangeEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnLimitLine1PositionChangeEventHandler eventHandler_New = (IiXYPlotXEvents_OnLimitLine1PositionChangeEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ew, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnLimitLine1PositionChange, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -724,28 +724,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				IiXYPlotXEvents_OnLimitLine2PositionChangeEventHandler eventHandler = ex;
+				IiXYPlotXEvents_OnLimitLine2PositionChangeEventHandler eventHandler = OnOnLimitLine2PositionChange;
 				IiXYPlotXEvents_OnLimitLine2PositionChangeEventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnLimitLine2PositionChangeEventHandler eventHandler_New = (IiXYPlotXEvents_OnLimitLine2PositionChangeEventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ex, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnLimitLine2PositionChange, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				IiXYPlotXEvents_OnLimitLine2PositionChangeEventHandler eventHandler = ex;
+				IiXYPlotXEvents_OnLimitLine2PositionChangeEventHandler eventHandler = OnOnLimitLine2PositionChange;
 				IiXYPlotXEvents_OnLimitLine2PositionChangeEventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					IiXYPlotXEvents_OnLimitLine2PositionChangeEventHandler eventHandler_New = (IiXYPlotXEvents_OnLimitLine2PositionChangeEventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ex, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnLimitLine2PositionChange, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
@@ -755,28 +755,28 @@ namespace AxiPlotLibrary {
 		{
 			add
 			{
-				System.EventHandler eventHandler = ey;
+				System.EventHandler eventHandler = OnOnBeforeLoadProperties;
 				System.EventHandler eventHandler_Assumed;
 
 				do 
 				{
 					eventHandler_Assumed = eventHandler;
 					System.EventHandler eventHandler_New = (System.EventHandler) System.Delegate.Combine(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ey, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnBeforeLoadProperties, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}
 			
 			remove
 			{
-				System.EventHandler eventHandler = ey;
+				System.EventHandler eventHandler = OnOnBeforeLoadProperties;
 				System.EventHandler eventHandler_Assumed;
 
 				do
 				{
 					eventHandler_Assumed = eventHandler;
 					System.EventHandler eventHandler_New = (System.EventHandler) System.Delegate.Remove(eventHandler_Assumed, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange(ref ey, eventHandler_New, eventHandler_Assumed);
+					eventHandler = System.Threading.Interlocked.CompareExchange(ref OnOnBeforeLoadProperties, eventHandler_New, eventHandler_Assumed);
 				}
 				while(eventHandler != eventHandler_Assumed);
 			}

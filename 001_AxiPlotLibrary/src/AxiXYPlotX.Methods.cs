@@ -7,44 +7,44 @@ namespace AxiPlotLibrary {
         
         public event IiXYPlotXEvents_OnLostFocusXAxisEventHandler OnLostFocusXAxis {
             add {
-                IiXYPlotXEvents_OnLostFocusXAxisEventHandler tmpEvent = this.gv;
+                IiXYPlotXEvents_OnLostFocusXAxisEventHandler tmpEvent = this.OnOnLostFocusXAxis;
                 IiXYPlotXEvents_OnLostFocusXAxisEventHandler eventDelegate, eventCopy;
                 do {
                     eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusXAxisEventHandler)(Delegate.Combine(eventCopy, value)));
-                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusXAxisEventHandler>(ref this.gv, eventDelegate, eventCopy);
+                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusXAxisEventHandler>(ref this.OnOnLostFocusXAxis, eventDelegate, eventCopy);
                 }
                 while ((tmpEvent != eventCopy));
             }
             remove {
-                IiXYPlotXEvents_OnLostFocusXAxisEventHandler tmpEvent = this.gv;
+                IiXYPlotXEvents_OnLostFocusXAxisEventHandler tmpEvent = this.OnOnLostFocusXAxis;
                 IiXYPlotXEvents_OnLostFocusXAxisEventHandler eventDelegate, eventCopy;
                 do {
                     eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusXAxisEventHandler)(Delegate.Remove(eventCopy, value)));
-                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusXAxisEventHandler>(ref this.gv, eventDelegate, eventCopy);
+                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusXAxisEventHandler>(ref this.OnOnLostFocusXAxis, eventDelegate, eventCopy);
                 }
                 while ((tmpEvent != eventCopy));
             }
         }
         public event IiXYPlotXEvents_OnLostFocusYAxisEventHandler OnLostFocusYAxis {
             add {
-                IiXYPlotXEvents_OnLostFocusYAxisEventHandler tmpEvent = this.gw;
+                IiXYPlotXEvents_OnLostFocusYAxisEventHandler tmpEvent = this.OnOnLostFocusYAxis;
                 IiXYPlotXEvents_OnLostFocusYAxisEventHandler eventDelegate, eventCopy;
                 do {
                     eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusYAxisEventHandler)(Delegate.Combine(eventCopy, value)));
-                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusYAxisEventHandler>(ref this.gw, eventDelegate, eventCopy);
+                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusYAxisEventHandler>(ref this.OnOnLostFocusYAxis, eventDelegate, eventCopy);
                 }
                 while ((tmpEvent != eventCopy));
             }
             remove {
-                IiXYPlotXEvents_OnLostFocusYAxisEventHandler tmpEvent = this.gw;
+                IiXYPlotXEvents_OnLostFocusYAxisEventHandler tmpEvent = this.OnOnLostFocusYAxis;
                 IiXYPlotXEvents_OnLostFocusYAxisEventHandler eventDelegate, eventCopy;
                 do {
                     eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusYAxisEventHandler)(Delegate.Remove(eventCopy, value)));
-                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusYAxisEventHandler>(ref this.gw, eventDelegate, eventCopy);
+                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusYAxisEventHandler>(ref this.OnOnLostFocusYAxis, eventDelegate, eventCopy);
                 }
                 while ((tmpEvent != eventCopy));
             }
@@ -52,22 +52,22 @@ namespace AxiPlotLibrary {
         
         public event IiXYPlotXEvents_OnLostFocusDataCursorEventHandler OnLostFocusDataCursor {
             add {
-                IiXYPlotXEvents_OnLostFocusDataCursorEventHandler tmpEvent = this.gx;
+                IiXYPlotXEvents_OnLostFocusDataCursorEventHandler tmpEvent = this.OnOnLostFocusDataCursor;
                 IiXYPlotXEvents_OnLostFocusDataCursorEventHandler eventDelegate, eventCopy;
                 do {
                     eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusDataCursorEventHandler)(Delegate.Combine(eventCopy, value)));
-                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusDataCursorEventHandler>(ref this.gx, eventDelegate, eventCopy);
+                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusDataCursorEventHandler>(ref this.OnOnLostFocusDataCursor, eventDelegate, eventCopy);
                 }
                 while ((tmpEvent != eventCopy));
             }
             remove {
-                IiXYPlotXEvents_OnLostFocusDataCursorEventHandler tmpEvent = this.gx;
+                IiXYPlotXEvents_OnLostFocusDataCursorEventHandler tmpEvent = this.OnOnLostFocusDataCursor;
                 IiXYPlotXEvents_OnLostFocusDataCursorEventHandler eventDelegate, eventCopy;
                 do {
                     eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusDataCursorEventHandler)(Delegate.Remove(eventCopy, value)));
-                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusDataCursorEventHandler>(ref this.gx, eventDelegate, eventCopy);
+                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusDataCursorEventHandler>(ref this.OnOnLostFocusDataCursor, eventDelegate, eventCopy);
                 }
                 while ((tmpEvent != eventCopy));
             }
@@ -75,22 +75,22 @@ namespace AxiPlotLibrary {
         
         public event IiXYPlotXEvents_OnLostFocusDataViewEventHandler OnLostFocusDataView {
             add {
-                IiXYPlotXEvents_OnLostFocusDataViewEventHandler tmpEvent = this.gy;
+                IiXYPlotXEvents_OnLostFocusDataViewEventHandler tmpEvent = this.OnOnLostFocusDataView;
                 IiXYPlotXEvents_OnLostFocusDataViewEventHandler eventDelegate, eventCopy;
                 do {
                     eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusDataViewEventHandler)(Delegate.Combine(eventCopy, value)));
-                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusDataViewEventHandler>(ref this.gy, eventDelegate, eventCopy);
+                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusDataViewEventHandler>(ref this.OnOnLostFocusDataView, eventDelegate, eventCopy);
                 }
                 while ((tmpEvent != eventCopy));
             }
             remove {
-                IiXYPlotXEvents_OnLostFocusDataViewEventHandler tmpEvent = this.gy;
+                IiXYPlotXEvents_OnLostFocusDataViewEventHandler tmpEvent = this.OnOnLostFocusDataView;
                 IiXYPlotXEvents_OnLostFocusDataViewEventHandler eventDelegate, eventCopy;
                 do {
                     eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusDataViewEventHandler)(Delegate.Remove(eventCopy, value)));
-                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusDataViewEventHandler>(ref this.gy, eventDelegate, eventCopy);
+                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusDataViewEventHandler>(ref this.OnOnLostFocusDataView, eventDelegate, eventCopy);
                 }
                 while ((tmpEvent != eventCopy));
             }
@@ -98,22 +98,22 @@ namespace AxiPlotLibrary {
         
         public event IiXYPlotXEvents_OnLostFocusLegendEventHandler OnLostFocusLegend {
             add {
-                IiXYPlotXEvents_OnLostFocusLegendEventHandler tmpEvent = this.gz;
+                IiXYPlotXEvents_OnLostFocusLegendEventHandler tmpEvent = this.OnOnLostFocusLegend;
                 IiXYPlotXEvents_OnLostFocusLegendEventHandler eventDelegate, eventCopy;
                 do {
                     eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusLegendEventHandler)(Delegate.Combine(eventCopy, value)));
-                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusLegendEventHandler>(ref this.gz, eventDelegate, eventCopy);
+                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusLegendEventHandler>(ref this.OnOnLostFocusLegend, eventDelegate, eventCopy);
                 }
                 while ((tmpEvent != eventCopy));
             }
             remove {
-                IiXYPlotXEvents_OnLostFocusLegendEventHandler tmpEvent = this.gz;
+                IiXYPlotXEvents_OnLostFocusLegendEventHandler tmpEvent = this.OnOnLostFocusLegend;
                 IiXYPlotXEvents_OnLostFocusLegendEventHandler eventDelegate, eventCopy;
                 do {
                     eventCopy = tmpEvent;
                     eventDelegate = ((IiXYPlotXEvents_OnLostFocusLegendEventHandler)(Delegate.Remove(eventCopy, value)));
-                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusLegendEventHandler>(ref this.gz, eventDelegate, eventCopy);
+                    tmpEvent = System.Threading.Interlocked.CompareExchange<IiXYPlotXEvents_OnLostFocusLegendEventHandler>(ref this.OnOnLostFocusLegend, eventDelegate, eventCopy);
                 }
                 while ((tmpEvent != eventCopy));
             }

@@ -4,134 +4,134 @@ namespace AxiPlotLibrary {
     public partial class AxiXYPlotX : System.Windows.Forms.AxHost {
         
         internal void RaiseOnOnXAxisSpanChange(object sender, IiXYPlotXEvents_OnXAxisSpanChangeEvent e) {
-            if ((this.ge != null)) {
-                this.ge(sender, e);
+            if ((this.OnOnXAxisSpanChange != null)) {
+                this.OnOnXAxisSpanChange(sender, e);
             }
         }
         
         internal void RaiseOnOnXAxisMinChange(object sender, IiXYPlotXEvents_OnXAxisMinChangeEvent e) {
-            if ((this.gf != null)) {
-                this.gf(sender, e);
+            if ((this.OnOnXAxisMinChange != null)) {
+                this.OnOnXAxisMinChange(sender, e);
             }
         }
         
         internal void RaiseOnOnYAxisSpanChange(object sender, IiXYPlotXEvents_OnYAxisSpanChangeEvent e) {
-            if ((this.gg != null)) {
-                this.gg(sender, e);
+            if ((this.OnOnYAxisSpanChange != null)) {
+                this.OnOnYAxisSpanChange(sender, e);
             }
         }
         
         internal void RaiseOnOnYAxisMinChange(object sender, IiXYPlotXEvents_OnYAxisMinChangeEvent e) {
-            if ((this.gh != null)) {
-                this.gh(sender, e);
+            if ((this.OnOnYAxisMinChange != null)) {
+                this.OnOnYAxisMinChange(sender, e);
             }
         }
         
         internal void RaiseOnOnXAxisCustomizeLabel(object sender, IiXYPlotXEvents_OnXAxisCustomizeLabelEvent e) {
-            if ((this.gi != null)) {
-                this.gi(sender, e);
+            if ((this.OnOnXAxisCustomizeLabel != null)) {
+                this.OnOnXAxisCustomizeLabel(sender, e);
             }
         }
         
         internal void RaiseOnOnYAxisCustomizeLabel(object sender, IiXYPlotXEvents_OnYAxisCustomizeLabelEvent e) {
-            if ((this.gj != null)) {
-                this.gj(sender, e);
+            if ((this.OnOnYAxisCustomizeLabel != null)) {
+                this.OnOnYAxisCustomizeLabel(sender, e);
             }
         }
 
         internal void RaiseOnOnBeforePrint(object sender, System.EventArgs e) {
-            if ((this.gk != null)) {
-                this.gk(sender, e);
+            if ((this.OnOnBeforePrint != null)) {
+                this.OnOnBeforePrint(sender, e);
             }
         }
 
         internal void RaiseOnOnAfterPrint(object sender, System.EventArgs e) {
-            if ((this.gl != null)) {
-                this.gl(sender, e);
+            if ((this.OnOnAfterPrint != null)) {
+                this.OnOnAfterPrint(sender, e);
             }
         }
 
         internal void RaiseOnOnClickDataPoint(object sender, IiXYPlotXEvents_OnClickDataPointEvent e) {
-            if ((this.gm != null)) {
-                this.gm(sender, e);
+            if ((this.OnOnClickDataPoint != null)) {
+                this.OnOnClickDataPoint(sender, e);
             }
         }
 
         internal void RaiseOnOnClickAnnotation(object sender, IiXYPlotXEvents_OnClickAnnotationEvent e) {
-            if ((this.gn != null)) {
-                this.gn(sender, e);
+            if ((this.OnOnClickAnnotation != null)) {
+                this.OnOnClickAnnotation(sender, e);
             }
         }
 
         internal void RaiseOnOnGotFocusChannel(object sender, IiXYPlotXEvents_OnGotFocusChannelEvent e) {
-            if ((this.go != null)) {
-                this.go(sender, e);
+            if ((this.OnOnGotFocusChannel != null)) {
+                this.OnOnGotFocusChannel(sender, e);
             }
         }
 
         internal void RaiseOnOnGotFocusXAxis(object sender, IiXYPlotXEvents_OnGotFocusXAxisEvent e) {
-            if ((this.gp != null)) {
-                this.gp(sender, e);
+            if ((this.OnOnGotFocusXAxis != null)) {
+                this.OnOnGotFocusXAxis(sender, e);
             }
         }
 
         internal void RaiseOnOnGotFocusYAxis(object sender, IiXYPlotXEvents_OnGotFocusYAxisEvent e) {
-            if ((this.gq != null)) {
-                this.gq(sender, e);
+            if ((this.OnOnGotFocusYAxis != null)) {
+                this.OnOnGotFocusYAxis(sender, e);
             }
         }
 
         internal void RaiseOnOnGotFocusDataCursor(object sender, IiXYPlotXEvents_OnGotFocusDataCursorEvent e) {
-            if ((this.gr != null)) {
-                this.gr(sender, e);
+            if ((this.OnOnGotFocusDataCursor != null)) {
+                this.OnOnGotFocusDataCursor(sender, e);
             }
         }
 
         internal void RaiseOnOnGotFocusDataView(object sender, IiXYPlotXEvents_OnGotFocusDataViewEvent e) {
-            if ((this.gs != null)) {
-                this.gs(sender, e);
+            if ((this.OnOnGotFocusDataView != null)) {
+                this.OnOnGotFocusDataView(sender, e);
             }
         }
 
         internal void RaiseOnOnGotFocusLegend(object sender, IiXYPlotXEvents_OnGotFocusLegendEvent e) {
-            if ((this.gt != null)) {
-                this.gt(sender, e);
+            if ((this.OnOnGotFocusLegend != null)) {
+                this.OnOnGotFocusLegend(sender, e);
             }
         }
 
         internal void RaiseOnOnLostFocusChannel(object sender, IiXYPlotXEvents_OnLostFocusChannelEvent e) {
-            if ((this.gu != null)) {
-                this.gu(sender, e);
+            if ((this.OnOnLostFocusChannel != null)) {
+                this.OnOnLostFocusChannel(sender, e);
             }
         }
 
         internal void RaiseOnOnLostFocusXAxis(object sender, IiXYPlotXEvents_OnLostFocusXAxisEvent e) {
-            if ((this.gv != null)) {
-                this.gv(sender, e);
+            if ((this.OnOnLostFocusXAxis != null)) {
+                this.OnOnLostFocusXAxis(sender, e);
             }
         }
 
         internal void RaiseOnOnLostFocusYAxis(object sender, IiXYPlotXEvents_OnLostFocusYAxisEvent e) {
-            if ((this.gw != null)) {
-                this.gw(sender, e);
+            if ((this.OnOnLostFocusYAxis != null)) {
+                this.OnOnLostFocusYAxis(sender, e);
             }
         }
 
         internal void RaiseOnOnLostFocusDataCursor(object sender, IiXYPlotXEvents_OnLostFocusDataCursorEvent e) {
-            if ((this.gx != null)) {
-                this.gx(sender, e);
+            if ((this.OnOnLostFocusDataCursor != null)) {
+                this.OnOnLostFocusDataCursor(sender, e);
             }
         }
 
         internal void RaiseOnOnLostFocusDataView(object sender, IiXYPlotXEvents_OnLostFocusDataViewEvent e) {
-            if ((this.gy != null)) {
-                this.gy(sender, e);
+            if ((this.OnOnLostFocusDataView != null)) {
+                this.OnOnLostFocusDataView(sender, e);
             }
         }
 
         internal void RaiseOnOnLostFocusLegend(object sender, IiXYPlotXEvents_OnLostFocusLegendEvent e) {
-            if ((this.gz != null)) {
-                this.gz(sender, e);
+            if ((this.OnOnLostFocusLegend != null)) {
+                this.OnOnLostFocusLegend(sender, e);
             }
         }
     }
