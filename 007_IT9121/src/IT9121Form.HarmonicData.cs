@@ -737,7 +737,7 @@ namespace IT9121
             btnHarmonic.Enabled = false;
 
  
-             FiRunType = 2;
+             FiRunType = (byte)RUN_TYPE.RUN_SCOPE;
              if (FReadScopeDataThread == null)
              {
                  FReadScopeDataThread = new Thread(new ThreadStart(ReadScopeDataThread));
@@ -779,7 +779,7 @@ namespace IT9121
             panIntegSetup.Enabled = true;
             panWaveSetup.Enabled = true; 
 
-            FiRunType = 0;
+            FiRunType = (byte)RUN_TYPE.RUN_METER;
             btnStart.Enabled = true;
             btnStop.Enabled = false;
         }        

@@ -525,7 +525,7 @@ namespace IT9121
                 }
 
 
-                if (FiRunType == 1)
+                if (FiRunType == (byte)RUN_TYPE.RUN_INTEG)
                 {
                     string[] Str = GlobalVariable.IntegData.RunTime.Split(':');
                     this.edtIntegRunTime.Hours =Convert.ToInt32(Str[0]);
@@ -657,7 +657,7 @@ namespace IT9121
             this.panHarmonicsSetup.Enabled = false;
             this.btnInteg.Enabled = false;
             this.btnScope.Enabled = false;
-            FiRunType = 3;
+            FiRunType = (byte)RUN_TYPE.RUN_HARMONIC;
             if (FReadHarmonicsDataThread == null)
             {
                 FReadHarmonicsDataThread = new Thread(ReadHarmonicsDataThread);
@@ -692,7 +692,7 @@ namespace IT9121
             this.btnScope.Enabled = true;
             this.panIntegSetup.Enabled = true;
             this.panHarmonicsSetup.Enabled = true;
-            FiRunType = 0;
+            FiRunType = (byte)RUN_TYPE.RUN_METER;
             this.btnStart.Enabled = true;
             this.btnStop.Enabled = false;
         }

@@ -479,7 +479,7 @@ namespace IT9121
         #region --- harmonic function --- 
        private void panHarmonicBarMeterValue_Resize(object sender, EventArgs e)
         {
-            int iLeft = DELAY_TIME;
+            int iLeft = 10;
             int iWidth = ctlHarmonicPTHD.Width;
             int iWidthSpace = (panHarmonicBarMeterValue.Width - 3 * iWidth - 20) / 2;
 

@@ -745,7 +745,7 @@ namespace IT9121
             btnScope.Enabled = false;
             panIntegSetup.Enabled = false;
 
-            FiRunType = 1;
+            FiRunType = (byte)RUN_TYPE.RUN_INTEG;
 
             int i;
             for (i = 0; i < 3; i++)
@@ -793,7 +793,7 @@ namespace IT9121
             btnScope.Enabled = true;
             panIntegSetup.Enabled = true;
 
-            FiRunType = 0;  //停止
+            FiRunType = (byte)RUN_TYPE.RUN_METER;  //停止
             btnStart.Enabled = true;
             btnStop.Enabled = false;
         }

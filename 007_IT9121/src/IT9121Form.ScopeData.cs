@@ -392,7 +392,7 @@ namespace IT9121
         /// <param name="wavedata"></param>
         private void updateScopeValue(ScopeDataField wavedata)
         {
-            if (FiRunType == 2)
+            if (FiRunType == (byte)RUN_TYPE.RUN_SCOPE)
             {
                 try
                 {
@@ -433,7 +433,7 @@ namespace IT9121
                             list.Clear();
                             for (int i = 0; i < 300; i++)
                             {
-                                list.Add(i - 150, fTmpPV[i]);
+                                list.Add(i - SCOPE_X_HALF, fTmpPV[i]);
                             }
                         }
                     }
@@ -454,7 +454,7 @@ namespace IT9121
                             list2.Clear();
                             for (int j = 0; j <= 299; j++)
                             {
-                                list2.Add(j - 150, fTmpA[j]);
+                                list2.Add(j - SCOPE_X_HALF, fTmpA[j]);
                             }
                         }
                     }

@@ -507,8 +507,8 @@ namespace IT9121
                 GlobalVariable.LockSession.WaitOne();
                 IteVirtualLayerClass.IteDC_WriteCmd(FiHardwareAddr, "HARM:THD %r");
                 GriHarmonics.Columns[6].HeaderText = "PF";
-                GriHarmonics.Columns[DELAY_TIME].HeaderText = "U(%r)";
-                GriHarmonics.Columns[WM_SETREDRAW].HeaderText = "I(%r)";
+                GriHarmonics.Columns[10].HeaderText = "U(%r)";
+                GriHarmonics.Columns[11].HeaderText = "I(%r)";
                 GriHarmonics.Columns[12].HeaderText = "P(%r)";
                 ctlHarmonicPTHD.Units = "%r";
                 ctlHarmonicITHD.Units = "%r";
@@ -543,8 +543,8 @@ namespace IT9121
                 GlobalVariable.LockSession.WaitOne();
                 IteVirtualLayerClass.IteDC_WriteCmd(FiHardwareAddr, "HARM:THD %f");
                 GriHarmonics.Columns[6].HeaderText = "PF";
-                GriHarmonics.Columns[DELAY_TIME].HeaderText = "U(%f)";
-                GriHarmonics.Columns[WM_SETREDRAW].HeaderText = "I(%f)";
+                GriHarmonics.Columns[10].HeaderText = "U(%f)";
+                GriHarmonics.Columns[11].HeaderText = "I(%f)";
                 GriHarmonics.Columns[12].HeaderText = "P(%f)";
                 ctlHarmonicPTHD.Units = "%f";
                 ctlHarmonicITHD.Units = "%f";

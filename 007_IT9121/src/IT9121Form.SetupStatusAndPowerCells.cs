@@ -185,7 +185,7 @@ namespace IT9121
                         btnInteg.Enabled = false;
                         btnScope.Enabled = false;
 
-                        FiRunType = 3;
+                        FiRunType = (byte)RUN_TYPE.RUN_HARMONIC;
                         if (FReadHarmonicsDataThread == null)
                         {
                             FReadHarmonicsDataThread = new Thread(new ThreadStart(ReadHarmonicsDataThread));
@@ -233,7 +233,7 @@ namespace IT9121
                                 btnHarmonic.Enabled = false;
                                 btnScope.Enabled = false;
                                 panIntegSetup.Enabled = false;
-                                FiRunType = 1;
+                                FiRunType = (byte)RUN_TYPE.RUN_INTEG;
                                 for (int i = 0; i < 3; i++ )
                                 {
                                     this.iPlotIntegWP.get_Channel(i).ResetElapsedStartTime();
@@ -271,7 +271,7 @@ namespace IT9121
                             btnStop.Enabled = true;
                             btnInteg.Enabled = false;
                             btnHarmonic.Enabled = false;
-                            FiRunType = 2;
+                            FiRunType = (byte)RUN_TYPE.RUN_SCOPE;
                             if (FReadScopeDataThread == null)
                             {
                                 FReadScopeDataThread = new Thread(new ThreadStart(ReadScopeDataThread));
@@ -298,7 +298,7 @@ namespace IT9121
                             panHarmonicsSetup.Enabled = false;
                             btnInteg.Enabled = false;
                             btnScope.Enabled = false;
-                            FiRunType = 3;
+                            FiRunType = (byte)RUN_TYPE.RUN_HARMONIC;
                             if (FReadHarmonicsDataThread == null)
                             {
                                 FReadHarmonicsDataThread = new Thread(new ThreadStart(ReadHarmonicsDataThread));
