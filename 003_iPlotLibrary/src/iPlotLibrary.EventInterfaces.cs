@@ -1,5 +1,5 @@
 // Event interfaces, the _Event interfaces the EventProviders implement, the coclass
-// interfaces and the members of IiPlotCustomX/IiPlotX/IiXYPlotX that the callers use and no file declares.
+// interfaces and the members of IiPlotCustomX/IiPlotX/IiXYPlotX that the callers use.
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

@@ -1,4 +1,4 @@
-// The fields the SinkHelpers and EventProviders use and no file declares, and the
+// The fields the SinkHelpers and EventProviders use, and the
 // finalizers that the providers' Dispose reaches by reflection ("Finalize").
 using System.Collections;
 using System.Runtime.InteropServices.ComTypes;

@@ -24,7 +24,7 @@ namespace IT9121
     }
 
     /// <summary>
-    /// IT9121仪表窗体中被调用但未实现的方法
+    /// IT9121仪表窗体：联机/脱机、语言、计量显示单元、积分、示波器的方法
     /// </summary>
     public partial class IT9121Form
     {
