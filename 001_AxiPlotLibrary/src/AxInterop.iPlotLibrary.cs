@@ -10,8 +10,8 @@ namespace AxiPlotLibrary
     [AxHost.Clsid("{1791c036-8981-492a-bd28-f2331bc9b7c7}")]
     public partial class AxiPlotX : AxHost
     {
-        // private iPlotLibrary.IiPlotX ocx;  (declared in AxInterop.iPlotLibrary.4.cs)
-        // private AxiPlotXEventMulticaster eventMulticaster;  (declared in AxInterop.iPlotLibrary.4.cs)
+        // private iPlotLibrary.IiPlotX ocx;  (declared in AxiPlotX.SinkAndRaise.cs)
+        // private AxiPlotXEventMulticaster eventMulticaster;  (declared in AxiPlotX.SinkAndRaise.cs)
         private ConnectionPointCookie cookie;
         private IiPlotXEvents_OnMouseDownAnnotationEventHandler OnMouseDownAnnotationEvent;
         private IiPlotXEvents_OnMouseUpXAxisEventHandler OnMouseUpXAxisEvent;

@@ -1,4 +1,4 @@
-// The event delegates of IiXYPlotXEvents and IiScopeXEvents, and the IiPlotXEvents ones the files use but Interop.iPlotLibrary.4.cs lacks.
+// The event delegates of IiXYPlotXEvents and IiScopeXEvents, and the IiPlotXEvents ones the files use but IiPlotXEvents.Delegates.cs lacks.
 using System;
 using System.Runtime.InteropServices;
 
