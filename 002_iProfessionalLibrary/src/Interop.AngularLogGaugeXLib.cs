@@ -1360,13 +1360,13 @@ namespace iProfessionalLibrary
         }
 
         /// <summary>
-        /// Runs Finalize directly, then SuppressFinalize stops the garbage collector from calling
-        /// it a second time for this object.
+        /// Runs the finalizer's teardown (Cleanup) directly, then SuppressFinalize stops the garbage
+        /// collector from running it a second time for this object.
         /// </summary>
         public void Dispose()
         {
             this.Cleanup();
-            // Called after Finalize has run. If Finalize throws, finalization is not suppressed.
+            // Called after Cleanup has run. If Cleanup throws, finalization is not suppressed.
             System.GC.SuppressFinalize(this);
         }
 

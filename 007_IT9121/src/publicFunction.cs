@@ -17,7 +17,7 @@ namespace IT9121
         public static Double GetFormatDoubleFromLength(Double fvalue, string sDecimalPoint, int iValidLength, ref int iPrec)
         {
             bool bSingle = false;
-            string strValue = fvalue.ToString(); //先转换为未格式化的字符
+            string strValue = fvalue.ToString("0.###############"); //先转换为不带指数的字符
             int iIndex = strValue.IndexOf('-');
             if (iIndex > -1)
             {

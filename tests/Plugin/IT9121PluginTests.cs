@@ -225,7 +225,9 @@ namespace IT9000.Tests
             object oInteg = FPlugin.GetType("IT9121.GlobalVariable").GetField("IntegData").GetValue(null);
             Set(oInteg, "WP", "0.0015");
             Set(oInteg, "WPAV", "142.48");
+            Set(oInteg, "WPSub", "9.9E+37");    // 默认文本带指数的读数
             Call(FForm, "updateIntegValue");
+            Assert.Equal(9.9E+31, (double)Get(Get(FForm, "mcIntegWPSub"), "CurrentValue"), 1E+27);
             object mc = Get(FForm, "mcIntegWP");
             Assert.Equal("mwh", (string)Get(mc, "Units"));
             Assert.Equal(1.5, (double)Get(mc, "CurrentValue"), 6);      // 少于应留位数的小数照留
