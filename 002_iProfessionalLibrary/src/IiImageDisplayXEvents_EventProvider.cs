@@ -676,7 +676,7 @@ namespace iProfessionalLibrary
 
 
     /// <summary>
-    /// Runs Finalize, then GC.SuppressFinalize, so the runtime does not call the finalizer again
+    /// Runs Cleanup, then GC.SuppressFinalize, so the runtime does not call the finalizer again
     /// for this provider.
     /// </summary>
     public void Dispose()

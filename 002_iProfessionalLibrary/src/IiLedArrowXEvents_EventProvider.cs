@@ -663,7 +663,7 @@ namespace iProfessionalLibrary
             m_ConnectionPointContainer = (IConnectionPointContainer)objectForConnectionPointContainer;
         }
         /// <summary>
-        /// Runs Finalize directly, then SuppressFinalize stops the garbage collector from running
+        /// Runs Cleanup directly, then SuppressFinalize stops the garbage collector from running
         /// the finalizer again on this instance.
         /// </summary>
         public void Dispose()

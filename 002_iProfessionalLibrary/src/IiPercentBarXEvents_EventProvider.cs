@@ -634,7 +634,7 @@ namespace iProfessionalLibrary
 		}
 
 		/// <summary>
-		/// Finalize runs first, and then SuppressFinalize keeps the runtime from finalizing this
+		/// Cleanup runs first, and then SuppressFinalize keeps the runtime from finalizing this
 		/// object again later.
 		/// </summary>
 		public void Dispose()

@@ -826,7 +826,7 @@ namespace iProfessionalLibrary
 
 		#region "IDisposable Member"
 		/// <summary>
-		/// Calls Finalize directly and then SuppressFinalize, so the runtime does not run this
+		/// Calls Cleanup directly and then SuppressFinalize, so the runtime does not run this
 		/// object's finalizer again when the object is collected.
 		/// </summary>
 		public void Dispose()

@@ -617,7 +617,7 @@ namespace iProfessionalLibrary
 		#region IDisposable Members
 
 		/// <summary>
-		/// Calls Finalize directly, then tells the garbage collector not to call the finalizer
+		/// Calls Cleanup directly, then tells the garbage collector not to call the finalizer
 		/// later, so the same cleanup does not run twice.
 		/// </summary>
 		public void Dispose()

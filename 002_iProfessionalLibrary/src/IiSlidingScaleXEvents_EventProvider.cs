@@ -601,7 +601,7 @@ namespace iProfessionalLibrary {
         }
         
         /// <summary>
-        /// Runs the class's Finalize method directly, then tells the GC not to call the finalizer
+        /// Runs the class's Cleanup method directly, then tells the GC not to call the finalizer
         /// for this object, so the teardown does not run a second time.
         /// </summary>
         public void Dispose() {

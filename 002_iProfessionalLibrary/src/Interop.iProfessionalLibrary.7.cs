@@ -856,7 +856,7 @@ namespace iProfessionalLibrary
         }
 
         /// <summary>
-        /// Runs Finalize and then SuppressFinalize, so the garbage collector does not finalize this
+        /// Runs Cleanup and then SuppressFinalize, so the garbage collector does not finalize this
         /// object again.
         /// </summary>
         public void Dispose()

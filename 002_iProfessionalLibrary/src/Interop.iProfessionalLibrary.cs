@@ -1236,7 +1236,7 @@ namespace iProfessionalLibrary
         public void Dispose()
         {
             this.Cleanup();
-            // Called after Finalize, so the runtime won't queue this instance for finalization
+            // Called after Cleanup, so the runtime won't queue this instance for finalization
             // again.
             GC.SuppressFinalize(this);
         }

@@ -657,7 +657,7 @@ namespace iProfessionalLibrary
         }
         
         /// <summary>
-        /// Runs Finalize directly, then calls SuppressFinalize so the garbage collector does not
+        /// Runs Cleanup directly, then calls SuppressFinalize so the garbage collector does not
         /// call it again for this instance.
         /// </summary>
         public void Dispose() {
